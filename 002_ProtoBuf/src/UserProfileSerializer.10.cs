@@ -1,0 +1,919 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Writes a UserProfile as protobuf fields 3 to 14, 16 and 17. Fields holding their default
+    /// values are left out.
+    /// </summary>
+    private static void Write(global::S.UserProfile obj, ProtoBuf.ProtoWriter writer)
+    {
+        // Only the exact type is accepted. A subclass would carry members this method never
+        // writes, so it is rejected instead of being silently truncated.
+        if((object)obj.GetType() != (object)typeof(global::S.UserProfile)) ThrowUnexpectedSubtype(typeof(global::S.UserProfile), obj.GetType());
+        {
+            global::S.CarModel val = obj.activeCar;
+            // The default model 0 is not written at all. A reader therefore leaves activeCar at
+            // the value a new UserProfile has. The header byte for field 3 as a varint is (3 << 3)
+            // | 0 = 24.
+            if(val != (global::S.CarModel) 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                switch(val)
+                {
+                    case (global::S.CarModel) 0:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+                        break;
+                    case (global::S.CarModel) 1:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+                        break;
+                    case (global::S.CarModel) 2:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+                        break;
+                    case (global::S.CarModel) 3:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+                        break;
+                    case (global::S.CarModel) 4:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+                        break;
+                    case (global::S.CarModel) 5:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+                        break;
+                    case (global::S.CarModel) 6:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
+                        break;
+                    case (global::S.CarModel) 7:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
+                        break;
+                    case (global::S.CarModel) 8:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
+                        break;
+                    case (global::S.CarModel) 9:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
+                        break;
+                    case (global::S.CarModel) 10:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
+                        break;
+                    case (global::S.CarModel) 11:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
+                        break;
+                    case (global::S.CarModel) 12:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
+                        break;
+                    case (global::S.CarModel) 13:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
+                        break;
+                    case (global::S.CarModel) 14:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer);
+                        break;
+                    case (global::S.CarModel) 15:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer);
+                        break;
+                    case (global::S.CarModel) 16:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 16, writer);
+                        break;
+                    case (global::S.CarModel) 17:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer);
+                        break;
+                    case (global::S.CarModel) 18:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer);
+                        break;
+                    case (global::S.CarModel) 19:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer);
+                        break;
+                    case (global::S.CarModel) 20:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 20, writer);
+                        break;
+                    case (global::S.CarModel) 21:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 21, writer);
+                        break;
+                    case (global::S.CarModel) 22:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 22, writer);
+                        break;
+                    case (global::S.CarModel) 23:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 23, writer);
+                        break;
+                    case (global::S.CarModel) 24:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 24, writer);
+                        break;
+                    case (global::S.CarModel) 25:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 25, writer);
+                        break;
+                    case (global::S.CarModel) 26:
+                        ProtoBuf.ProtoWriter.WriteInt32((int) 26, writer);
+                        break;
+                    // Only the values 0 to 26 can be written. Any other cast value throws here,
+                    // before any bytes of the value are emitted, though the field header has
+                    // already been written.
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+                        break;
+                }
+            }
+        }
+        {
+            System.Collections.Generic.List<global::S.Car> val = obj.cars;
+            if(val != null)
+            {
+                System.Collections.Generic.List<global::S.Car> list = val;
+                for (int i = 0; i < list.Count; ++i)
+                {
+                    global::S.Car val2 = list[i];
+                    // Each car gets its own field header and length prefix instead of one packed
+                    // block. Three cars produce three field-4 entries, each starting with byte (4
+                    // << 3) | 2 = 34. A null list and an empty list both write nothing, and the
+                    // reader cannot tell them apart.
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+                    // StartSubItem and EndSubItem bracket the nested Write so the nested car's
+                    // length prefix can be filled in. Every Start must be matched by its End, in
+                    // order.
+                    ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val2, writer);
+                    // Overload resolution on the static type selects the Car writer. The same name
+                    // serves every message type in this class.
+                    Write(val2, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                }
+            }
+        }
+        {
+            System.Collections.Generic.List<global::S.RaceTime> val = obj.raceTimes;
+            if(val != null)
+            {
+                System.Collections.Generic.List<global::S.RaceTime> list = val;
+                for (int i = 0; i < list.Count; ++i)
+                {
+                    global::S.RaceTime val4 = list[i];
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val4, writer);
+                    Write(val4, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                }
+            }
+        }
+        {
+            global::S.Player val = obj.player;
+            if(val != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val, writer);
+                Write(val, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+            }
+        }
+        {
+            // garageSize and sGarageSize are separate fields, 7 and 8. Each is written and read on
+            // its own, and nothing here keeps them consistent.
+            int val = obj.garageSize;
+            // Zero is the skipped default. A negative garage size is still written, but as a
+            // 10-byte varint, because int32 values are sign-extended.
+            if(val != 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int) val, writer);
+            }
+        }
+        {
+            global::S.SecuredInt val = obj.sGarageSize;
+            if(val != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val, writer);
+                Write(val, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+            }
+        }
+        {
+            int val = obj.dataVersion;
+            if(val != 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int) val, writer);
+            }
+        }
+        {
+            int val = obj.violationCount;
+            if(val != 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int) val, writer);
+            }
+        }
+        {
+            bool val = obj.isQualityOverrided;
+            // Only true is written. A false flag costs no bytes and reads back as the default of a
+            // new instance.
+            if(val)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean((bool) val, writer);
+            }
+        }
+        {
+            int val = obj.qualityLevel;
+            if(val != 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32((int) val, writer);
+            }
+        }
+        {
+            System.Collections.Generic.List<global::S.NewsEvent> val = obj.newsEvents;
+            if(val != null)
+            {
+                System.Collections.Generic.List<global::S.NewsEvent> list = val;
+                for (int i = 0; i < list.Count; ++i)
+                {
+                    global::S.NewsEvent val5 = list[i];
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val5, writer);
+                    Write(val5, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                }
+            }
+        }
+        {
+            string val = obj.userName;
+            // Null and the empty string are both omitted, so an empty name reads back as whatever
+            // a new UserProfile holds.
+            if(val != null && val != "")
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString((string) val, writer);
+            }
+        }
+        {
+            System.Collections.Generic.List<global::S.CampaignRaceState> val = obj.campaign;
+            if(val != null)
+            {
+                System.Collections.Generic.List<global::S.CampaignRaceState> list = val;
+                for (int i = 0; i < list.Count; ++i)
+                {
+                    global::S.CampaignRaceState val6 = list[i];
+                    // Campaign entries use field 16. The field number, not the position in this
+                    // method, is what the reader matches on.
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val6, writer);
+                    Write(val6, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                }
+            }
+        }
+        {
+            bool val = obj.isDonater;
+            // Field 17 needs a two-byte header, because (17 << 3) | 0 = 136 does not fit in a
+            // single varint byte.
+            if(val)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean((bool) val, writer);
+            }
+        }
+        // Unknown fields kept by the reader are appended after all known fields, so a profile read
+        // from newer data and written back keeps fields this code does not understand, though they
+        // move to the end.
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    }
+    /// <summary>
+    /// Reads the fields of one UserProfile message. When instance is non-null the data merges into
+    /// it, and a null instance is only created once there is something to hold.
+    /// </summary>
+    private static global::S.UserProfile Read(global::S.UserProfile instance, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+        // loop. Fields may arrive in any order, and a repeated scalar field simply overwrites the
+        // earlier value.
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 3:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    // NoteObject registers the new object with the reader before any of its fields
+                    // are filled, so reference tracking sees the same instance that is being
+                    // populated. Every case repeats this lazy creation, because any field may come
+                    // first.
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    int val_i32 = reader.ReadInt32();
+                    global::S.CarModel val;
+                    // An explicit 0 on the wire is accepted here, even though the writer never
+                    // emits one.
+                    switch(val_i32)
+                    {
+                        case 0:
+                            val = (global::S.CarModel) 0;
+                            break;
+                        case 1:
+                            val = (global::S.CarModel) 1;
+                            break;
+                        case 2:
+                            val = (global::S.CarModel) 2;
+                            break;
+                        case 3:
+                            val = (global::S.CarModel) 3;
+                            break;
+                        case 4:
+                            val = (global::S.CarModel) 4;
+                            break;
+                        case 5:
+                            val = (global::S.CarModel) 5;
+                            break;
+                        case 6:
+                            val = (global::S.CarModel) 6;
+                            break;
+                        case 7:
+                            val = (global::S.CarModel) 7;
+                            break;
+                        case 8:
+                            val = (global::S.CarModel) 8;
+                            break;
+                        case 9:
+                            val = (global::S.CarModel) 9;
+                            break;
+                        case 10:
+                            val = (global::S.CarModel) 10;
+                            break;
+                        case 11:
+                            val = (global::S.CarModel) 11;
+                            break;
+                        case 12:
+                            val = (global::S.CarModel) 12;
+                            break;
+                        case 13:
+                            val = (global::S.CarModel) 13;
+                            break;
+                        case 14:
+                            val = (global::S.CarModel) 14;
+                            break;
+                        case 15:
+                            val = (global::S.CarModel) 15;
+                            break;
+                        case 16:
+                            val = (global::S.CarModel) 16;
+                            break;
+                        case 17:
+                            val = (global::S.CarModel) 17;
+                            break;
+                        case 18:
+                            val = (global::S.CarModel) 18;
+                            break;
+                        case 19:
+                            val = (global::S.CarModel) 19;
+                            break;
+                        case 20:
+                            val = (global::S.CarModel) 20;
+                            break;
+                        case 21:
+                            val = (global::S.CarModel) 21;
+                            break;
+                        case 22:
+                            val = (global::S.CarModel) 22;
+                            break;
+                        case 23:
+                            val = (global::S.CarModel) 23;
+                            break;
+                        case 24:
+                            val = (global::S.CarModel) 24;
+                            break;
+                        case 25:
+                            val = (global::S.CarModel) 25;
+                            break;
+                        case 26:
+                            val = (global::S.CarModel) 26;
+                            break;
+                        // A stored number outside 0 to 26 throws. The assignment after the throw
+                        // only satisfies definite assignment and is never reached with a result.
+                        default:
+                            reader.ThrowEnumException(typeof(global::S.CarModel), val_i32);
+                            val = default;
+                            break;
+                    }
+                    instance.activeCar = val;
+                }
+                break;
+            case 4:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    System.Collections.Generic.List<global::S.Car> list = instance.cars;
+                    if(list == null) list = new System.Collections.Generic.List<global::S.Car>();
+                    int argNum = reader.FieldNumber;
+                    do
+                    {
+                        // Each element is read into a fresh object. Passing null means a nested
+                        // car never merges with an existing list entry.
+                        ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        global::S.Car obj = Read((global::S.Car) null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(val, reader);
+                        list.Add(obj);
+                    } while(reader.TryReadFieldHeader(argNum));
+                }
+                break;
+            case 5:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    System.Collections.Generic.List<global::S.RaceTime> list = instance.raceTimes;
+                    if(list == null) list = new System.Collections.Generic.List<global::S.RaceTime>();
+                    int argNum = reader.FieldNumber;
+                    do
+                    {
+                        ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        global::S.RaceTime obj = Read((global::S.RaceTime) null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(val, reader);
+                        list.Add(obj);
+                    } while(reader.TryReadFieldHeader(argNum));
+                }
+                break;
+            case 6:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    global::S.Player _val = instance.player;
+                    ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    // Passing the current player lets the nested read merge into an existing
+                    // object. When it is null, the nested Read creates one. That is why the result
+                    // is assigned back only when it is non-null.
+                    var mergeVal = Read(_val, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(val, reader);
+                    if((object)mergeVal != null) instance.player = mergeVal;
+                }
+                break;
+            case 7:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                instance.garageSize = reader.ReadInt32();
+                break;
+            case 8:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    global::S.SecuredInt _val = instance.sGarageSize;
+                    ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var mergeVal = Read(_val, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(val, reader);
+                    if((object)mergeVal != null) instance.sGarageSize = mergeVal;
+                }
+                break;
+            case 9:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                instance.dataVersion = reader.ReadInt32();
+                break;
+            case 10:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                instance.violationCount = reader.ReadInt32();
+                break;
+            case 11:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                instance.isQualityOverrided = reader.ReadBoolean();
+                break;
+            case 12:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                instance.qualityLevel = reader.ReadInt32();
+                break;
+            case 13:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    System.Collections.Generic.List<global::S.NewsEvent> list = instance.newsEvents;
+                    if(list == null) list = new System.Collections.Generic.List<global::S.NewsEvent>();
+                    int argNum = reader.FieldNumber;
+                    do
+                    {
+                        ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        global::S.NewsEvent obj = Read((global::S.NewsEvent) null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(val, reader);
+                        list.Add(obj);
+                    } while(reader.TryReadFieldHeader(argNum));
+                }
+                break;
+            case 14:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    string val = reader.ReadString();
+                    // A null from ReadString leaves the existing name in place instead of clearing
+                    // it.
+                    if(val != null) instance.userName = val;
+                }
+                break;
+            case 16:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    System.Collections.Generic.List<global::S.CampaignRaceState> list = instance.campaign;
+                    if(list == null) list = new System.Collections.Generic.List<global::S.CampaignRaceState>();
+                    int argNum = reader.FieldNumber;
+                    do
+                    {
+                        ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        global::S.CampaignRaceState obj = Read((global::S.CampaignRaceState) null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(val, reader);
+                        list.Add(obj);
+                    } while(reader.TryReadFieldHeader(argNum));
+                }
+                break;
+            case 17:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                instance.isDonater = reader.ReadBoolean();
+                break;
+            default:
+                if(instance == null)
+                {
+                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                // Any field number without its own case is kept on the instance as extension data
+                // rather than dropped, so a round trip preserves it. The skipped field number
+                // between 14 and 16 also lands here.
+                reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                break;
+        }
+        // An empty message or sub-item never enters the loop. This makes sure the caller still
+        // gets a fresh default object and never null.
+        if(instance == null)
+        {
+            global::S.UserProfile _tmp = new global::S.UserProfile();
+            ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+            instance = _tmp;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes the requested ids as repeated field 1, one header per string. A null list writes
+    /// nothing.
+    /// </summary>
+    private static void Write(global::S.UsersNameDataRequest obj, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(global::S.UsersNameDataRequest)) ThrowUnexpectedSubtype(typeof(global::S.UsersNameDataRequest), obj.GetType());
+        {
+            System.Collections.Generic.List<string> val = obj.uids;
+            if(val != null)
+            {
+                System.Collections.Generic.List<string> list = val;
+                for (int i = 0; i < list.Count; ++i)
+                {
+                    string val2 = list[i];
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString((string) val2, writer);
+                }
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    }
+    private static global::S.UsersNameDataRequest Read(global::S.UsersNameDataRequest instance, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                if(instance == null)
+                {
+                    global::S.UsersNameDataRequest _tmp = new global::S.UsersNameDataRequest();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    System.Collections.Generic.List<string> list = instance.uids;
+                    if(list == null) list = new System.Collections.Generic.List<string>();
+                    int argNum = reader.FieldNumber;
+                    // Consecutive field-1 strings are read in one loop. An empty string on the
+                    // wire is added as an entry like any other.
+                    do list.Add(reader.ReadString()); while(reader.TryReadFieldHeader(argNum));
+                }
+                break;
+            default:
+                if(instance == null)
+                {
+                    global::S.UsersNameDataRequest _tmp = new global::S.UsersNameDataRequest();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                break;
+        }
+        if(instance == null)
+        {
+            global::S.UsersNameDataRequest _tmp = new global::S.UsersNameDataRequest();
+            ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+            instance = _tmp;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes the names as field 1 and the ids as field 2. The two lists are written independently,
+    /// and nothing here checks that their lengths match.
+    /// </summary>
+    private static void Write(global::S.UsersNameDataResponse obj, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(global::S.UsersNameDataResponse)) ThrowUnexpectedSubtype(typeof(global::S.UsersNameDataResponse), obj.GetType());
+        {
+            System.Collections.Generic.List<string> val = obj.usersName;
+            if(val != null)
+            {
+                System.Collections.Generic.List<string> list = val;
+                for (int i = 0; i < list.Count; ++i)
+                {
+                    string val2 = list[i];
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString((string) val2, writer);
+                }
+            }
+        }
+        {
+            System.Collections.Generic.List<string> val = obj.uids;
+            if(val != null)
+            {
+                System.Collections.Generic.List<string> list = val;
+                for (int i = 0; i < list.Count; ++i)
+                {
+                    string val2 = list[i];
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString((string) val2, writer);
+                }
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    }
+    private static global::S.UsersNameDataResponse Read(global::S.UsersNameDataResponse instance, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                if(instance == null)
+                {
+                    global::S.UsersNameDataResponse _tmp = new global::S.UsersNameDataResponse();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    System.Collections.Generic.List<string> list = instance.usersName;
+                    if(list == null) list = new System.Collections.Generic.List<string>();
+                    int argNum = reader.FieldNumber;
+                    // Names and ids are read into separate lists in arrival order, so a name's
+                    // index is its position among the field-1 entries only.
+                    do list.Add(reader.ReadString()); while(reader.TryReadFieldHeader(argNum));
+                }
+                break;
+            case 2:
+                if(instance == null)
+                {
+                    global::S.UsersNameDataResponse _tmp = new global::S.UsersNameDataResponse();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                {
+                    System.Collections.Generic.List<string> list = instance.uids;
+                    if(list == null) list = new System.Collections.Generic.List<string>();
+                    int argNum = reader.FieldNumber;
+                    do list.Add(reader.ReadString()); while(reader.TryReadFieldHeader(argNum));
+                }
+                break;
+            default:
+                if(instance == null)
+                {
+                    global::S.UsersNameDataResponse _tmp = new global::S.UsersNameDataResponse();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                break;
+        }
+        if(instance == null)
+        {
+            global::S.UsersNameDataResponse _tmp = new global::S.UsersNameDataResponse();
+            ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+            instance = _tmp;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes each coordinate as a fixed 4-byte float, not a varint. For x = 1.5f the bytes are
+    /// header 13, which is (1 &lt;&lt; 3) | 5, followed by the four little-endian bytes of the
+    /// float.
+    /// </summary>
+    private static void Write(global::S.Vector2 obj, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(global::S.Vector2)) ThrowUnexpectedSubtype(typeof(global::S.Vector2), obj.GetType());
+        {
+            float val = obj.x;
+            // Zero coordinates are skipped. Because -0f equals 0, negative zero is also skipped
+            // and reads back as positive zero, while NaN compares unequal to 0 and is written.
+            if(val != (float) 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle((float) val, writer);
+            }
+        }
+        {
+            float val = obj.y;
+            if(val != (float) 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle((float) val, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    }
+    private static global::S.Vector2 Read(global::S.Vector2 instance, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                if(instance == null)
+                {
+                    global::S.Vector2 _tmp = new global::S.Vector2();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                // A repeated x field overwrites the earlier value, so the last one on the wire
+                // wins.
+                instance.x = reader.ReadSingle();
+                break;
+            case 2:
+                if(instance == null)
+                {
+                    global::S.Vector2 _tmp = new global::S.Vector2();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                instance.y = reader.ReadSingle();
+                break;
+            default:
+                if(instance == null)
+                {
+                    global::S.Vector2 _tmp = new global::S.Vector2();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                break;
+        }
+        if(instance == null)
+        {
+            global::S.Vector2 _tmp = new global::S.Vector2();
+            ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+            instance = _tmp;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Same rules as Vector2, with z as field 3. An all-zero vector writes no coordinate bytes.
+    /// </summary>
+    private static void Write(global::S.Vector3 obj, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(global::S.Vector3)) ThrowUnexpectedSubtype(typeof(global::S.Vector3), obj.GetType());
+        {
+            float val = obj.x;
+            if(val != (float) 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle((float) val, writer);
+            }
+        }
+        {
+            float val = obj.y;
+            if(val != (float) 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle((float) val, writer);
+            }
+        }
+        {
+            float val = obj.z;
+            if(val != (float) 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle((float) val, writer);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    }
+    private static global::S.Vector3 Read(global::S.Vector3 instance, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                if(instance == null)
+                {
+                    global::S.Vector3 _tmp = new global::S.Vector3();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                instance.x = reader.ReadSingle();
+                break;
+            case 2:
+                if(instance == null)
+                {
+                    global::S.Vector3 _tmp = new global::S.Vector3();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                instance.y = reader.ReadSingle();
+                break;
+            case 3:
+                if(instance == null)
+                {
+                    global::S.Vector3 _tmp = new global::S.Vector3();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                instance.z = reader.ReadSingle();
+                break;
+            default:
+                if(instance == null)
+                {
+                    global::S.Vector3 _tmp = new global::S.Vector3();
+                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+                    instance = _tmp;
+                }
+                reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                break;
+        }
+        if(instance == null)
+        {
+            global::S.Vector3 _tmp = new global::S.Vector3();
+            ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
+            instance = _tmp;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Maps a type to its index in knownTypes. Returns -1 for any type this model was not built
+    /// with, which the base TypeModel treats as not handled here.
+    /// </summary>
+    protected override int GetKeyImpl(System.Type type)
+    {
+        int result;
+        return knownTypes.TryGetValue(type, out result) ? result : -1;
+    }
+}
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,599 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class UserProfileSerializer : TypeModel {
+	
+	/// <summary>
+	/// Writes a bare CarModel as field 1 of its own wrapper message. Each member maps to a fixed
+	/// wire number, so renumbering the enum in C# leaves the wire format unchanged, but reordering
+	/// these cases changes it. Any value not listed throws instead of writing, for example a
+	/// CarModel cast from 27.
+	/// </summary>
+	private static void Write(global::S.CarModel obj, ProtoWriter writer)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (obj) {
+		case global::S.CarModel.CARMODEL_UNKNOWN: ProtoWriter.WriteInt32((int)0, writer); break;
+		case global::S.CarModel.CARMODEL_1: ProtoWriter.WriteInt32((int)1, writer); break;
+		case global::S.CarModel.CARMODEL_2: ProtoWriter.WriteInt32((int)2, writer); break;
+		case global::S.CarModel.CARMODEL_3: ProtoWriter.WriteInt32((int)3, writer); break;
+		case global::S.CarModel.CARMODEL_4: ProtoWriter.WriteInt32((int)4, writer); break;
+		case global::S.CarModel.CARMODEL_5: ProtoWriter.WriteInt32((int)5, writer); break;
+		case global::S.CarModel.CARMODEL_6: ProtoWriter.WriteInt32((int)6, writer); break;
+		case global::S.CarModel.CARMODEL_7: ProtoWriter.WriteInt32((int)7, writer); break;
+		case global::S.CarModel.CARMODEL_8: ProtoWriter.WriteInt32((int)8, writer); break;
+		case global::S.CarModel.CARMODEL_9: ProtoWriter.WriteInt32((int)9, writer); break;
+		case global::S.CarModel.CARMODEL_10: ProtoWriter.WriteInt32((int)10, writer); break;
+		case global::S.CarModel.CARMODEL_11: ProtoWriter.WriteInt32((int)11, writer); break;
+		case global::S.CarModel.CARMODEL_12: ProtoWriter.WriteInt32((int)12, writer); break;
+		case global::S.CarModel.CARMODEL_13: ProtoWriter.WriteInt32((int)13, writer); break;
+		case global::S.CarModel.CARMODEL_14: ProtoWriter.WriteInt32((int)14, writer); break;
+		case global::S.CarModel.CARMODEL_15: ProtoWriter.WriteInt32((int)15, writer); break;
+		case global::S.CarModel.CARMODEL_16: ProtoWriter.WriteInt32((int)16, writer); break;
+		case global::S.CarModel.CARMODEL_17: ProtoWriter.WriteInt32((int)17, writer); break;
+		case global::S.CarModel.CARMODEL_18: ProtoWriter.WriteInt32((int)18, writer); break;
+		case global::S.CarModel.CARMODEL_19: ProtoWriter.WriteInt32((int)19, writer); break;
+		case global::S.CarModel.CARMODEL_20: ProtoWriter.WriteInt32((int)20, writer); break;
+		case global::S.CarModel.CARMODEL_21: ProtoWriter.WriteInt32((int)21, writer); break;
+		case global::S.CarModel.CARMODEL_22: ProtoWriter.WriteInt32((int)22, writer); break;
+		case global::S.CarModel.CARMODEL_23: ProtoWriter.WriteInt32((int)23, writer); break;
+		case global::S.CarModel.CARMODEL_24: ProtoWriter.WriteInt32((int)24, writer); break;
+		case global::S.CarModel.CARMODEL_25: ProtoWriter.WriteInt32((int)25, writer); break;
+		case global::S.CarModel.CARMODEL_26: ProtoWriter.WriteInt32((int)26, writer); break;
+		default:
+			ProtoWriter.ThrowEnumException(writer, obj);
+			break;
+		}
+	}
+	/// <summary>
+	/// Reads a wire number back into CarModel through the same fixed table that Write uses. The
+	/// incoming obj is ignored because an enum has no state to merge into. A number outside 0 to 26
+	/// throws rather than falling back to CARMODEL_UNKNOWN.
+	/// </summary>
+	private static global::S.CarModel Read(global::S.CarModel obj, ProtoReader reader)
+	{
+		global::S.CarModel newObj = default(global::S.CarModel);
+		int num = reader.ReadInt32();
+		switch (num) {
+		case 0: newObj = global::S.CarModel.CARMODEL_UNKNOWN; break;
+		case 1: newObj = global::S.CarModel.CARMODEL_1; break;
+		case 2: newObj = global::S.CarModel.CARMODEL_2; break;
+		case 3: newObj = global::S.CarModel.CARMODEL_3; break;
+		case 4: newObj = global::S.CarModel.CARMODEL_4; break;
+		case 5: newObj = global::S.CarModel.CARMODEL_5; break;
+		case 6: newObj = global::S.CarModel.CARMODEL_6; break;
+		case 7: newObj = global::S.CarModel.CARMODEL_7; break;
+		case 8: newObj = global::S.CarModel.CARMODEL_8; break;
+		case 9: newObj = global::S.CarModel.CARMODEL_9; break;
+		case 10: newObj = global::S.CarModel.CARMODEL_10; break;
+		case 11: newObj = global::S.CarModel.CARMODEL_11; break;
+		case 12: newObj = global::S.CarModel.CARMODEL_12; break;
+		case 13: newObj = global::S.CarModel.CARMODEL_13; break;
+		case 14: newObj = global::S.CarModel.CARMODEL_14; break;
+		case 15: newObj = global::S.CarModel.CARMODEL_15; break;
+		case 16: newObj = global::S.CarModel.CARMODEL_16; break;
+		case 17: newObj = global::S.CarModel.CARMODEL_17; break;
+		case 18: newObj = global::S.CarModel.CARMODEL_18; break;
+		case 19: newObj = global::S.CarModel.CARMODEL_19; break;
+		case 20: newObj = global::S.CarModel.CARMODEL_20; break;
+		case 21: newObj = global::S.CarModel.CARMODEL_21; break;
+		case 22: newObj = global::S.CarModel.CARMODEL_22; break;
+		case 23: newObj = global::S.CarModel.CARMODEL_23; break;
+		case 24: newObj = global::S.CarModel.CARMODEL_24; break;
+		case 25: newObj = global::S.CarModel.CARMODEL_25; break;
+		case 26: newObj = global::S.CarModel.CARMODEL_26; break;
+		default:
+			reader.ThrowEnumException(typeof(global::S.CarModel), num);
+			break;
+		}
+		return newObj;
+	}
+	
+	private static void Write(global::S.DecalData obj, ProtoWriter writer)
+	{
+		// Only the exact DecalData type is accepted. A subclass would lose its extra members on
+		// the wire, so it throws instead.
+		if(obj.GetType() != typeof(global::S.DecalData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::S.DecalData), obj.GetType());
+		
+		{
+			global::System.Int32 val = obj.id;
+			// Zero is the proto3 default, so an id of 0 is left off the wire and reads back as 0
+			// when the field is absent.
+			if (val != default(global::System.Int32))
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(val, writer);
+			}
+		}
+		{
+			global::S.DecalType val = obj.placement;
+			// DECAL_UP is the value skipped here, not the member that maps to wire 0.
+			// DECAL_UP_LEFT is written as 0 and DECAL_UP as 1. A reader that assumes an absent
+			// field means wire 0 would get DECAL_UP_LEFT, while this model keeps whatever the
+			// object's own default is.
+			if ((val != global::S.DecalType.DECAL_UP))
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+				switch (val) {
+				case global::S.DecalType.DECAL_UP_LEFT: ProtoWriter.WriteInt32((int)0, writer); break;
+				case global::S.DecalType.DECAL_UP: ProtoWriter.WriteInt32((int)1, writer); break;
+				case global::S.DecalType.DECAL_UP_RIGHT: ProtoWriter.WriteInt32((int)2, writer); break;
+				case global::S.DecalType.DECAL_DOWN_LEFT: ProtoWriter.WriteInt32((int)3, writer); break;
+				case global::S.DecalType.DECAL_DOWN: ProtoWriter.WriteInt32((int)4, writer); break;
+				case global::S.DecalType.DECAL_DOWN_RIGHT: ProtoWriter.WriteInt32((int)5, writer); break;
+				default:
+					ProtoWriter.ThrowEnumException(writer, val);
+					break;
+				}
+			}
+		}
+		{
+			global::S.Vector2 val = obj.offset;
+			// A null offset is omitted entirely. An empty Vector2 still writes a zero-length field
+			// 3, so "null" and "all zeros" stay distinguishable on the wire.
+			if (val != null)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
+				UserProfileSerializer.Write(val, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		{
+			global::S.Vector2 val = obj.size;
+			if (val != null)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
+				UserProfileSerializer.Write(val, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		// Fields this model does not know were kept during Read and are written back last, so a
+		// round trip through an older build does not drop them.
+		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	}
+	/// <summary>
+	/// Merges into obj when one is given; otherwise the object is created lazily on the first
+	/// field. Every branch creates it before writing to it.
+	/// </summary>
+	private static global::S.DecalData Read(global::S.DecalData obj, ProtoReader reader)
+	{
+		global::S.DecalData newObj = obj;
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldNumber)
+			{
+				case 1: 
+					// NoteObject registers the new instance with the reader before it is filled,
+					// for the reader's reference tracking. Keep it ahead of the assignment in
+					// every branch.
+					if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					global::System.Int32 newIdValue = reader.ReadInt32();
+					newObj.id = newIdValue;
+					break;
+				case 2: 
+					if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					int num = reader.ReadInt32();
+					switch (num) {
+					case 0: newObj.placement = global::S.DecalType.DECAL_UP_LEFT; break;
+					case 1: newObj.placement = global::S.DecalType.DECAL_UP; break;
+					case 2: newObj.placement = global::S.DecalType.DECAL_UP_RIGHT; break;
+					case 3: newObj.placement = global::S.DecalType.DECAL_DOWN_LEFT; break;
+					case 4: newObj.placement = global::S.DecalType.DECAL_DOWN; break;
+					case 5: newObj.placement = global::S.DecalType.DECAL_DOWN_RIGHT; break;
+					default:
+						// An unknown placement number fails the whole read rather than being kept
+						// as unknown data.
+						reader.ThrowEnumException(typeof(global::S.DecalType), num);
+						break;
+					}
+					break;
+				case 3: 
+					if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					{
+						// The existing offset is passed in so a repeated field 3 merges into the
+						// same Vector2 instead of replacing it, which matches protobuf's rule for
+						// repeated embedded messages.
+						var oldOffset = newObj.offset;
+						SubItemToken offsetToken = ProtoReader.StartSubItem(reader);
+						global::S.Vector2 readOffset = (global::S.Vector2) UserProfileSerializer.Read(oldOffset, reader);
+						ProtoReader.EndSubItem(offsetToken, reader);
+						global::S.Vector2 newOffsetValue = readOffset;
+						// A null result keeps the existing offset rather than clearing it.
+						if(newOffsetValue != null) newObj.offset = newOffsetValue;
+					}
+					break;
+				case 4: 
+					if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					{
+						var oldSize = newObj.size;
+						SubItemToken sizeToken = ProtoReader.StartSubItem(reader);
+						global::S.Vector2 readSize = (global::S.Vector2) UserProfileSerializer.Read(oldSize, reader);
+						ProtoReader.EndSubItem(sizeToken, reader);
+						global::S.Vector2 newSizeValue = readSize;
+						if(newSizeValue != null) newObj.size = newSizeValue;
+					}
+					break;
+				default:
+					if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					// Any unrecognised field number is stored as extension data so Write can
+					// append it again.
+					reader.AppendExtensionData((IExtensible) newObj);
+					break;
+			}
+		}
+		// An empty message with no fields still yields a new instance, so callers never get null
+		// back.
+		if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+		return newObj;
+	}
+	
+	/// <summary>
+	/// Wraps a TuningElementData as field 1 and a DecalData as field 2. Each is written only when
+	/// non-null.
+	/// </summary>
+	private static void Write(global::S.DecalElementData obj, ProtoWriter writer)
+	{
+		if(obj.GetType() != typeof(global::S.DecalElementData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::S.DecalElementData), obj.GetType());
+		
+		{
+			global::S.TuningElementData val = obj.tuningData;
+			if (val != null)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
+				UserProfileSerializer.Write(val, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		{
+			global::S.DecalData val = obj.decalData;
+			if (val != null)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
+				UserProfileSerializer.Write(val, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	}
+	/// <summary>
+	/// Merges into obj when given. Both sub-messages merge into their existing values, so a second
+	/// occurrence of field 2 updates the current DecalData instead of starting over.
+	/// </summary>
+	private static global::S.DecalElementData Read(global::S.DecalElementData obj, ProtoReader reader)
+	{
+		global::S.DecalElementData newObj = obj;
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldNumber)
+			{
+				case 1: 
+					if(newObj == null) { global::S.DecalElementData newNewObj = new global::S.DecalElementData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					{
+						var oldTuningData = newObj.tuningData;
+						SubItemToken tuningDataToken = ProtoReader.StartSubItem(reader);
+						global::S.TuningElementData readTuningData = (global::S.TuningElementData) UserProfileSerializer.Read(oldTuningData, reader);
+						ProtoReader.EndSubItem(tuningDataToken, reader);
+						global::S.TuningElementData newTuningDataValue = readTuningData;
+						if(newTuningDataValue != null) newObj.tuningData = newTuningDataValue;
+					}
+					break;
+				case 2: 
+					if(newObj == null) { global::S.DecalElementData newNewObj = new global::S.DecalElementData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					{
+						var oldDecalData = newObj.decalData;
+						SubItemToken decalDataToken = ProtoReader.StartSubItem(reader);
+						global::S.DecalData readDecalData = (global::S.DecalData) UserProfileSerializer.Read(oldDecalData, reader);
+						ProtoReader.EndSubItem(decalDataToken, reader);
+						global::S.DecalData newDecalDataValue = readDecalData;
+						if(newDecalDataValue != null) newObj.decalData = newDecalDataValue;
+					}
+					break;
+				default:
+					if(newObj == null) { global::S.DecalElementData newNewObj = new global::S.DecalElementData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					reader.AppendExtensionData((IExtensible) newObj);
+					break;
+			}
+		}
+		if(newObj == null) { global::S.DecalElementData newNewObj = new global::S.DecalElementData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+		return newObj;
+	}
+	
+	/// <summary>
+	/// Standalone form of DecalType, using the same numbering as the placement field: UP_LEFT is 0
+	/// through DOWN_RIGHT at 5.
+	/// </summary>
+	private static void Write(global::S.DecalType obj, ProtoWriter writer)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (obj) {
+		case global::S.DecalType.DECAL_UP_LEFT: ProtoWriter.WriteInt32((int)0, writer); break;
+		case global::S.DecalType.DECAL_UP: ProtoWriter.WriteInt32((int)1, writer); break;
+		case global::S.DecalType.DECAL_UP_RIGHT: ProtoWriter.WriteInt32((int)2, writer); break;
+		case global::S.DecalType.DECAL_DOWN_LEFT: ProtoWriter.WriteInt32((int)3, writer); break;
+		case global::S.DecalType.DECAL_DOWN: ProtoWriter.WriteInt32((int)4, writer); break;
+		case global::S.DecalType.DECAL_DOWN_RIGHT: ProtoWriter.WriteInt32((int)5, writer); break;
+		default:
+			ProtoWriter.ThrowEnumException(writer, obj);
+			break;
+		}
+	}
+	private static global::S.DecalType Read(global::S.DecalType obj, ProtoReader reader)
+	{
+		global::S.DecalType newObj = default(global::S.DecalType);
+		int num = reader.ReadInt32();
+		switch (num) {
+		case 0: newObj = global::S.DecalType.DECAL_UP_LEFT; break;
+		case 1: newObj = global::S.DecalType.DECAL_UP; break;
+		case 2: newObj = global::S.DecalType.DECAL_UP_RIGHT; break;
+		case 3: newObj = global::S.DecalType.DECAL_DOWN_LEFT; break;
+		case 4: newObj = global::S.DecalType.DECAL_DOWN; break;
+		case 5: newObj = global::S.DecalType.DECAL_DOWN_RIGHT; break;
+		default:
+			reader.ThrowEnumException(typeof(global::S.DecalType), num);
+			break;
+		}
+		return newObj;
+	}
+	
+	/// <summary>
+	/// Carries no fields of its own. Only extension data, if present, is written, so a plain
+	/// instance encodes as zero bytes.
+	/// </summary>
+	private static void Write(global::S.EmptyResponse obj, ProtoWriter writer)
+	{
+		if(obj.GetType() != typeof(global::S.EmptyResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::S.EmptyResponse), obj.GetType());
+		
+		
+		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	}
+	/// <summary>
+	/// Every field is unknown here and goes to extension data. Zero bytes of input still yield a
+	/// new instance.
+	/// </summary>
+	private static global::S.EmptyResponse Read(global::S.EmptyResponse obj, ProtoReader reader)
+	{
+		global::S.EmptyResponse newObj = obj;
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldNumber)
+			{
+				default:
+					if(newObj == null) { global::S.EmptyResponse newNewObj = new global::S.EmptyResponse(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					reader.AppendExtensionData((IExtensible) newObj);
+					break;
+			}
+		}
+		if(newObj == null) { global::S.EmptyResponse newNewObj = new global::S.EmptyResponse(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+		return newObj;
+	}
+	
+	private static void Write(global::S.GetExpInSeason obj, ProtoWriter writer)
+	{
+		if(obj.GetType() != typeof(global::S.GetExpInSeason)) TypeModel.ThrowUnexpectedSubtype(typeof(global::S.GetExpInSeason), obj.GetType());
+		
+		{
+			global::System.Int32 val = obj.season;
+			// Season 0 is not sent and reads back as 0, so 0 cannot be told apart from "unset".
+			if (val != default(global::System.Int32))
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(val, writer);
+			}
+		}
+		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	}
+	private static global::S.GetExpInSeason Read(global::S.GetExpInSeason obj, ProtoReader reader)
+	{
+		global::S.GetExpInSeason newObj = obj;
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldNumber)
+			{
+				case 1: 
+					if(newObj == null) { global::S.GetExpInSeason newNewObj = new global::S.GetExpInSeason(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					global::System.Int32 newSeasonValue = reader.ReadInt32();
+					newObj.season = newSeasonValue;
+					break;
+				default:
+					if(newObj == null) { global::S.GetExpInSeason newNewObj = new global::S.GetExpInSeason(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					reader.AppendExtensionData((IExtensible) newObj);
+					break;
+			}
+		}
+		if(newObj == null) { global::S.GetExpInSeason newNewObj = new global::S.GetExpInSeason(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+		return newObj;
+	}
+	
+	private static void Write(global::S.Header obj, ProtoWriter writer)
+	{
+		if(obj.GetType() != typeof(global::S.Header)) TypeModel.ThrowUnexpectedSubtype(typeof(global::S.Header), obj.GetType());
+		
+		{
+			global::System.String val = obj.userId;
+			// Both null and "" are omitted. After a round trip an empty userId stays at the
+			// object's default rather than becoming "".
+			if ((val != default(global::System.String)) && (val != ""))
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				ProtoWriter.WriteString(val, writer);
+			}
+		}
+		{
+			global::S.Header.NetworkType val = obj.networkType;
+			// HTTP is wire 0 and is the value skipped, so an absent field 2 leaves networkType at
+			// the instance's existing value.
+			if ((val != global::S.Header.NetworkType.HTTP))
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+				switch (val) {
+				case global::S.Header.NetworkType.HTTP: ProtoWriter.WriteInt32((int)0, writer); break;
+				case global::S.Header.NetworkType.LIVE: ProtoWriter.WriteInt32((int)1, writer); break;
+				case global::S.Header.NetworkType.PERF: ProtoWriter.WriteInt32((int)2, writer); break;
+				case global::S.Header.NetworkType.STAGE: ProtoWriter.WriteInt32((int)3, writer); break;
+				case global::S.Header.NetworkType.PS4_TEST_SERVER: ProtoWriter.WriteInt32((int)4, writer); break;
+				case global::S.Header.NetworkType.ARPT: ProtoWriter.WriteInt32((int)5, writer); break;
+				case global::S.Header.NetworkType.PREP: ProtoWriter.WriteInt32((int)6, writer); break;
+				default:
+					ProtoWriter.ThrowEnumException(writer, val);
+					break;
+				}
+			}
+		}
+		{
+			global::System.Int32 val = obj.sessionId;
+			if (val != default(global::System.Int32))
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(val, writer);
+			}
+		}
+		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	}
+	private static global::S.Header Read(global::S.Header obj, ProtoReader reader)
+	{
+		global::S.Header newObj = obj;
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+		{
+			switch (fieldNumber)
+			{
+				case 1: 
+					if(newObj == null) { global::S.Header newNewObj = new global::S.Header(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					global::System.String newUserIdValue = reader.ReadString();
+					// A null read leaves the previous userId in place on a merge.
+					if(newUserIdValue != null) newObj.userId = newUserIdValue;
+					break;
+				case 2: 
+					if(newObj == null) { global::S.Header newNewObj = new global::S.Header(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					int num = reader.ReadInt32();
+					switch (num) {
+					case 0: newObj.networkType = global::S.Header.NetworkType.HTTP; break;
+					case 1: newObj.networkType = global::S.Header.NetworkType.LIVE; break;
+					case 2: newObj.networkType = global::S.Header.NetworkType.PERF; break;
+					case 3: newObj.networkType = global::S.Header.NetworkType.STAGE; break;
+					case 4: newObj.networkType = global::S.Header.NetworkType.PS4_TEST_SERVER; break;
+					case 5: newObj.networkType = global::S.Header.NetworkType.ARPT; break;
+					case 6: newObj.networkType = global::S.Header.NetworkType.PREP; break;
+					default:
+						// Any server type outside 0 to 6 rejects the whole Header.
+						reader.ThrowEnumException(typeof(global::S.Header.NetworkType), num);
+						break;
+					}
+					break;
+				case 3: 
+					if(newObj == null) { global::S.Header newNewObj = new global::S.Header(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					global::System.Int32 newSessionIdValue = reader.ReadInt32();
+					newObj.sessionId = newSessionIdValue;
+					break;
+				default:
+					if(newObj == null) { global::S.Header newNewObj = new global::S.Header(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					reader.AppendExtensionData((IExtensible) newObj);
+					break;
+			}
+		}
+		if(newObj == null) { global::S.Header newNewObj = new global::S.Header(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+		return newObj;
+	}
+	
+	/// <summary>
+	/// Standalone NetworkType wrapper using the same 0 to 6 table as the Header field. Both tables
+	/// must change together.
+	/// </summary>
+	private static void Write(global::S.Header.NetworkType obj, ProtoWriter writer)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (obj) {
+		case global::S.Header.NetworkType.HTTP: ProtoWriter.WriteInt32((int)0, writer); break;
+		case global::S.Header.NetworkType.LIVE: ProtoWriter.WriteInt32((int)1, writer); break;
+		case global::S.Header.NetworkType.PERF: ProtoWriter.WriteInt32((int)2, writer); break;
+		case global::S.Header.NetworkType.STAGE: ProtoWriter.WriteInt32((int)3, writer); break;
+		case global::S.Header.NetworkType.PS4_TEST_SERVER: ProtoWriter.WriteInt32((int)4, writer); break;
+		case global::S.Header.NetworkType.ARPT: ProtoWriter.WriteInt32((int)5, writer); break;
+		case global::S.Header.NetworkType.PREP: ProtoWriter.WriteInt32((int)6, writer); break;
+		default:
+			ProtoWriter.ThrowEnumException(writer, obj);
+			break;
+		}
+	}
+	private static global::S.Header.NetworkType Read(global::S.Header.NetworkType obj, ProtoReader reader)
+	{
+		global::S.Header.NetworkType newObj = default(global::S.Header.NetworkType);
+		int num = reader.ReadInt32();
+		switch (num) {
+		case 0: newObj = global::S.Header.NetworkType.HTTP; break;
+		case 1: newObj = global::S.Header.NetworkType.LIVE; break;
+		case 2: newObj = global::S.Header.NetworkType.PERF; break;
+		case 3: newObj = global::S.Header.NetworkType.STAGE; break;
+		case 4: newObj = global::S.Header.NetworkType.PS4_TEST_SERVER; break;
+		case 5: newObj = global::S.Header.NetworkType.ARPT; break;
+		case 6: newObj = global::S.Header.NetworkType.PREP; break;
+		default:
+			reader.ThrowEnumException(typeof(global::S.Header.NetworkType), num);
+			break;
+		}
+		return newObj;
+	}
+	
+	private static void Write(global::S.NewsEvent obj, ProtoWriter writer)
+	{
+		if(obj.GetType() != typeof(global::S.NewsEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(global::S.NewsEvent), obj.GetType());
+		
+		{
+			global::S.NewsEventType val = obj.type;
+			// NEWS_EVENT_TYPE_UNKNOWN, which is wire 0, is never written. Its case inside the
+			// switch can only be reached if this check changes.
+			if ((val != global::S.NewsEventType.NEWS_EVENT_TYPE_UNKNOWN))
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				switch (val) {
+				case global::S.NewsEventType.NEWS_EVENT_TYPE_UNKNOWN: ProtoWriter.WriteInt32((int)0, writer); break;
+				case global::S.NewsEventType.NEWS_EVENT_TYPE_WIN_SEASON: ProtoWriter.WriteInt32((int)1, writer); break;
+				default:
+					ProtoWriter.ThrowEnumException(writer, val);
+					break;
+				}
+			}
+		}
+		{
+			global::System.Boolean val = obj.wasReadByUser;
+			// Only true is written, since false is the default and is left off the wire.
+			if (val != default(global::System.Boolean))
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+				ProtoWriter.WriteBoolean(val, writer);
+			}
+		}
+		{
+			// winSeasonEvent and giftEvent are written independently. When both are set, both are
+			// sent, because nothing here enforces a single one.
+			global::S.NewsEventWinSeason val = obj.winSeasonEvent;
+			if (val != null)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
+				UserProfileSerializer.Write(val, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		{
+			global::S.NewsEventReceiveGift val = obj.giftEvent;
+			if (val != null)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
+				UserProfileSerializer.Write(val, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	}
+}

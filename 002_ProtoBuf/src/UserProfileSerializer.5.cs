@@ -1,0 +1,885 @@
+using System;
+using UserProfile;
+using ProtoBuf.Meta;
+using ProtoBuf;
+
+public sealed partial class UserProfileSerializer : TypeModel {
+	/// <summary>
+	/// Reads a RequestPlayerPositionInSeasonTop until ReadFieldHeader returns 0 at the end of the
+	/// message or sub-item. The instance is created lazily on the first field, or after the loop if
+	/// no field arrived, so a null obj with an empty payload still returns a new object.
+	/// </summary>
+	private static global::UserProfile.RequestPlayerPositionInSeasonTop Read(global::UserProfile.RequestPlayerPositionInSeasonTop obj, ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1: {
+					if (obj == null) {
+						global::UserProfile.RequestPlayerPositionInSeasonTop obj2 = new global::UserProfile.RequestPlayerPositionInSeasonTop();
+						// Registers the new instance with the reader before any field is assigned.
+						// Every creation point in these readers repeats this create-then-note
+						// pair.
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					bool flag = source.ReadBoolean();
+					// A scalar field that appears more than once is overwritten each time, so the
+					// last occurrence wins.
+					obj.onlyFriends = flag;
+					continue;
+				}
+				case 2: {
+					if (obj == null) {
+						global::UserProfile.RequestPlayerPositionInSeasonTop obj2 = new global::UserProfile.RequestPlayerPositionInSeasonTop();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.season = value;
+					continue;
+				}
+				case 3: {
+					if (obj == null) {
+						global::UserProfile.RequestPlayerPositionInSeasonTop obj2 = new global::UserProfile.RequestPlayerPositionInSeasonTop();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					global::System.Collections.Generic.List<string> value2 = obj.friends;
+					if (value2 == null) {
+						value2 = new global::System.Collections.Generic.List<string>();
+					}
+					// Remembers the field number so the loop below drains consecutive entries of
+					// the same repeated field in one pass. Entries separated by other fields come
+					// back in through the switch.
+					int fieldNumber = source.FieldNumber;
+					do {
+						value2.Add(source.ReadString());
+					}
+					while (source.TryReadFieldHeader(fieldNumber));
+					continue;
+				}
+			}
+			if (obj == null) {
+				global::UserProfile.RequestPlayerPositionInSeasonTop obj2 = new global::UserProfile.RequestPlayerPositionInSeasonTop();
+				ProtoBuf.ProtoReader.NoteObject(obj2, source);
+				obj = obj2;
+			}
+			// Unknown field numbers are kept as extension data instead of being dropped, so the
+			// writer's AppendExtensionData can emit them again.
+			source.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::UserProfile.RequestPlayerPositionInSeasonTop obj2 = new global::UserProfile.RequestPlayerPositionInSeasonTop();
+			ProtoBuf.ProtoReader.NoteObject(obj2, source);
+			obj = obj2;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes a RequestPlayerPositionInTrackTop. Only non-default values are emitted, so a false
+	/// flag, a null or empty name and a null list produce no bytes.
+	/// </summary>
+	private static void Write(global::UserProfile.RequestPlayerPositionInTrackTop obj, ProtoWriter dest) {
+		// Only the exact type is accepted, because a subclass could carry fields this writer does
+		// not encode.
+		if ((object)obj.GetType() != typeof(global::UserProfile.RequestPlayerPositionInTrackTop)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.RequestPlayerPositionInTrackTop), obj.GetType());
+		}
+		if (obj.onlyFriends) {
+			// Field 1 as a varint has the tag byte (1 << 3) | 0 = 0x08, so true is sent as the two
+			// bytes 0x08 0x01.
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteBoolean(obj.onlyFriends, dest);
+		}
+		string value = obj.trackName;
+		// Null and empty are both omitted, so a round trip cannot tell them apart. The reader then
+		// leaves the field at whatever the constructor set.
+		if (value != null && !(value == "")) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(value, dest);
+		}
+		global::System.Collections.Generic.List<string> value2 = obj.friends;
+		if (value2 != null) {
+			int i = 0;
+			int count = value2.Count;
+			while (i < count) {
+				// Repeated strings are not packed. Each element carries its own header, so two
+				// names write field 3 twice, and an empty list writes nothing.
+				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+				ProtoWriter.WriteString(value2[i], dest);
+				i++;
+			}
+		}
+		// Extension data is written last, after all known fields.
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	private static global::UserProfile.RequestPlayerPositionInTrackTop Read(global::UserProfile.RequestPlayerPositionInTrackTop obj, ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1: {
+					if (obj == null) {
+						global::UserProfile.RequestPlayerPositionInTrackTop obj2 = new global::UserProfile.RequestPlayerPositionInTrackTop();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					bool flag = source.ReadBoolean();
+					obj.onlyFriends = flag;
+					continue;
+				}
+				case 2: {
+					if (obj == null) {
+						global::UserProfile.RequestPlayerPositionInTrackTop obj2 = new global::UserProfile.RequestPlayerPositionInTrackTop();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						obj.trackName = text;
+					}
+					continue;
+				}
+				case 3: {
+					if (obj == null) {
+						global::UserProfile.RequestPlayerPositionInTrackTop obj2 = new global::UserProfile.RequestPlayerPositionInTrackTop();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					global::System.Collections.Generic.List<string> value = obj.friends;
+					if (value == null) {
+						value = new global::System.Collections.Generic.List<string>();
+					}
+					int fieldNumber = source.FieldNumber;
+					do {
+						value.Add(source.ReadString());
+					}
+					while (source.TryReadFieldHeader(fieldNumber));
+					continue;
+				}
+			}
+			if (obj == null) {
+				global::UserProfile.RequestPlayerPositionInTrackTop obj2 = new global::UserProfile.RequestPlayerPositionInTrackTop();
+				ProtoBuf.ProtoReader.NoteObject(obj2, source);
+				obj = obj2;
+			}
+			source.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::UserProfile.RequestPlayerPositionInTrackTop obj2 = new global::UserProfile.RequestPlayerPositionInTrackTop();
+			ProtoBuf.ProtoReader.NoteObject(obj2, source);
+			obj = obj2;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes a RequestTrackRecords. Zero row values, a false flag, a null list and a null or empty
+	/// track name are all skipped.
+	/// </summary>
+	private static void Write(global::UserProfile.RequestTrackRecords obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::UserProfile.RequestTrackRecords)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.RequestTrackRecords), obj.GetType());
+		}
+		// Row values are int32 varints. For example, 300 takes two bytes, but a negative value
+		// such as -1 is sign-extended to 64 bits and takes ten.
+		if (obj.firstRow != 0) {
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(obj.firstRow, dest);
+		}
+		if (obj.rowsCount != 0) {
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(obj.rowsCount, dest);
+		}
+		if (obj.onlyFriends) {
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteBoolean(obj.onlyFriends, dest);
+		}
+		global::System.Collections.Generic.List<string> value = obj.friends;
+		if (value != null) {
+			int i = 0;
+			int count = value.Count;
+			while (i < count) {
+				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+				ProtoWriter.WriteString(value[i], dest);
+				i++;
+			}
+		}
+		string value2 = obj.trackName;
+		if (value2 != null && !(value2 == "")) {
+			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+			ProtoWriter.WriteString(value2, dest);
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	private static global::UserProfile.RequestTrackRecords Read(global::UserProfile.RequestTrackRecords obj, ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1: {
+					if (obj == null) {
+						global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.firstRow = value;
+					continue;
+				}
+				case 2: {
+					if (obj == null) {
+						global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.rowsCount = value;
+					continue;
+				}
+				case 3: {
+					if (obj == null) {
+						global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					bool flag = source.ReadBoolean();
+					obj.onlyFriends = flag;
+					continue;
+				}
+				case 4: {
+					if (obj == null) {
+						global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					global::System.Collections.Generic.List<string> value2 = obj.friends;
+					if (value2 == null) {
+						value2 = new global::System.Collections.Generic.List<string>();
+					}
+					// Same single-pass drain of consecutive field 4 entries as in the other list
+					// readers.
+					int fieldNumber = source.FieldNumber;
+					do {
+						value2.Add(source.ReadString());
+					}
+					while (source.TryReadFieldHeader(fieldNumber));
+					continue;
+				}
+				case 5: {
+					if (obj == null) {
+						global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						obj.trackName = text;
+					}
+					continue;
+				}
+			}
+			if (obj == null) {
+				global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+				ProtoBuf.ProtoReader.NoteObject(obj2, source);
+				obj = obj2;
+			}
+			source.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+			ProtoBuf.ProtoReader.NoteObject(obj2, source);
+			obj = obj2;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Maps each ResponseCode member to a fixed wire integer from 0 to 6, independent of the enum's
+	/// underlying values. Any other value reaches ThrowEnumException instead of writing an
+	/// undefined code.
+	/// </summary>
+	private static void Write(global::UserProfile.ResponseCode value, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (value) {
+			case global::UserProfile.ResponseCode.RC_OK:
+				ProtoWriter.WriteInt32(0, dest);
+				break;
+			case global::UserProfile.ResponseCode.RC_REJECT:
+				ProtoWriter.WriteInt32(1, dest);
+				break;
+			case global::UserProfile.ResponseCode.RC_REJECT_SHUTTING_DOWN:
+				ProtoWriter.WriteInt32(2, dest);
+				break;
+			case global::UserProfile.ResponseCode.RC_REJECT_USER_EXIST:
+				ProtoWriter.WriteInt32(3, dest);
+				break;
+			case global::UserProfile.ResponseCode.RC_REJECT_USER_NO_EXIST:
+				ProtoWriter.WriteInt32(4, dest);
+				break;
+			case global::UserProfile.ResponseCode.RC_REJECT_AUTHENTICATION_FAILED:
+				ProtoWriter.WriteInt32(5, dest);
+				break;
+			case global::UserProfile.ResponseCode.RC_REJECT_WRONG_VALUES:
+				ProtoWriter.WriteInt32(6, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, value);
+				break;
+		}
+	}
+
+	/// <summary>
+	/// Reverse of the mapping above. An unrecognised wire integer throws rather than becoming an
+	/// undefined member.
+	/// </summary>
+	private static global::UserProfile.ResponseCode Read(global::UserProfile.ResponseCode value, ProtoReader source) {
+		int num = source.ReadInt32();
+		switch (num) {
+			case 0:
+				return global::UserProfile.ResponseCode.RC_OK;
+			case 1:
+				return global::UserProfile.ResponseCode.RC_REJECT;
+			case 2:
+				return global::UserProfile.ResponseCode.RC_REJECT_SHUTTING_DOWN;
+			case 3:
+				return global::UserProfile.ResponseCode.RC_REJECT_USER_EXIST;
+			case 4:
+				return global::UserProfile.ResponseCode.RC_REJECT_USER_NO_EXIST;
+			case 5:
+				return global::UserProfile.ResponseCode.RC_REJECT_AUTHENTICATION_FAILED;
+			case 6:
+				return global::UserProfile.ResponseCode.RC_REJECT_WRONG_VALUES;
+			default:
+				source.ThrowEnumException(typeof(global::UserProfile.ResponseCode), num);
+				break;
+		}
+		// Reached only if ThrowEnumException returns. It is needed because every path of a
+		// non-void method must return a value.
+		global::UserProfile.ResponseCode result = default(global::UserProfile.ResponseCode);
+		return result;
+	}
+
+	/// <summary>
+	/// Writes a ResponseExpTop as one field 1 sub-message per row. A null list writes only the
+	/// extension data.
+	/// </summary>
+	private static void Write(global::UserProfile.ResponseExpTop obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::UserProfile.ResponseExpTop)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.ResponseExpTop), obj.GetType());
+		}
+		global::System.Collections.Generic.List<global::UserProfile.ResponseExpTopRow> value = obj.rows;
+		if (value != null) {
+			int i = 0;
+			int count = value.Count;
+			while (i < count) {
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				// Each row is length-delimited. StartSubItem and EndSubItem frame it with its byte
+				// length, so every token must be closed by its own EndSubItem, in order.
+				SubItemToken token = ProtoWriter.StartSubItem(value[i], dest);
+				Write(value[i], dest);
+				ProtoWriter.EndSubItem(token, dest);
+				i++;
+			}
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	private static global::UserProfile.ResponseExpTop Read(global::UserProfile.ResponseExpTop obj, ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			// Field 1 is the only known field here. Any other number is stored as extension data.
+			if (num != 1) {
+				if (obj == null) {
+					global::UserProfile.ResponseExpTop obj2 = new global::UserProfile.ResponseExpTop();
+					ProtoBuf.ProtoReader.NoteObject(obj2, source);
+					obj = obj2;
+				}
+				source.AppendExtensionData(obj);
+				continue;
+			}
+			if (obj == null) {
+				global::UserProfile.ResponseExpTop obj2 = new global::UserProfile.ResponseExpTop();
+				ProtoBuf.ProtoReader.NoteObject(obj2, source);
+				obj = obj2;
+			}
+			global::System.Collections.Generic.List<global::UserProfile.ResponseExpTopRow> value = obj.rows;
+			if (value == null) {
+				value = new global::System.Collections.Generic.List<global::UserProfile.ResponseExpTopRow>();
+			}
+			int fieldNumber = source.FieldNumber;
+			do {
+				SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				// Passing null makes each row a fresh instance rather than a merge into an earlier
+				// row.
+				global::UserProfile.ResponseExpTopRow row = Read((global::UserProfile.ResponseExpTopRow)null, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				value.Add(row);
+			}
+			while (source.TryReadFieldHeader(fieldNumber));
+		}
+		if (obj == null) {
+			global::UserProfile.ResponseExpTop obj2 = new global::UserProfile.ResponseExpTop();
+			ProtoBuf.ProtoReader.NoteObject(obj2, source);
+			obj = obj2;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes one leaderboard row. Every numeric field is skipped when zero, so a row with only a
+	/// player id costs just the id's bytes.
+	/// </summary>
+	private static void Write(global::UserProfile.ResponseExpTopRow obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::UserProfile.ResponseExpTopRow)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.ResponseExpTopRow), obj.GetType());
+		}
+		string value = obj.playerId;
+		if (value != null && !(value == "")) {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(value, dest);
+		}
+		if (obj.car != 0) {
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(obj.car, dest);
+		}
+		if (obj.exp != 0) {
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(obj.exp, dest);
+		}
+		if (obj.level != 0) {
+			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(obj.level, dest);
+		}
+		if (obj.ingame != 0) {
+			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(obj.ingame, dest);
+		}
+		if (obj.real != 0) {
+			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(obj.real, dest);
+		}
+		// Compared as a float, -0f equals 0f and is omitted. NaN is not equal to 0, so it is
+		// written as four bytes under Fixed32.
+		if (obj.time != 0f) {
+			ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(obj.time, dest);
+		}
+		if (obj.rank != 0) {
+			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(obj.rank, dest);
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	private static global::UserProfile.ResponseExpTopRow Read(global::UserProfile.ResponseExpTopRow obj, ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1: {
+					if (obj == null) {
+						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						obj.playerId = text;
+					}
+					continue;
+				}
+				case 2: {
+					if (obj == null) {
+						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.car = value;
+					continue;
+				}
+				case 3: {
+					if (obj == null) {
+						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.exp = value;
+					continue;
+				}
+				case 4: {
+					if (obj == null) {
+						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.level = value;
+					continue;
+				}
+				case 5: {
+					if (obj == null) {
+						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.ingame = value;
+					continue;
+				}
+				case 6: {
+					if (obj == null) {
+						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.real = value;
+					continue;
+				}
+				case 7: {
+					if (obj == null) {
+						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					float value = source.ReadSingle();
+					obj.time = value;
+					continue;
+				}
+				case 8: {
+					if (obj == null) {
+						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.rank = value;
+					continue;
+				}
+			}
+			if (obj == null) {
+				global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+				ProtoBuf.ProtoReader.NoteObject(obj2, source);
+				obj = obj2;
+			}
+			source.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+			ProtoBuf.ProtoReader.NoteObject(obj2, source);
+			obj = obj2;
+		}
+		return obj;
+	}
+
+	private static void Write(global::UserProfile.ResponseHeader obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::UserProfile.ResponseHeader)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.ResponseHeader), obj.GetType());
+		}
+		global::UserProfile.ResponseCode responseCode = obj.responseCode;
+		// The enum's default value is not written. A reader that sees no field 1 leaves
+		// responseCode at its default.
+		if (responseCode != 0) {
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			switch (responseCode) {
+				case global::UserProfile.ResponseCode.RC_OK:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case global::UserProfile.ResponseCode.RC_REJECT:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				case global::UserProfile.ResponseCode.RC_REJECT_SHUTTING_DOWN:
+					ProtoWriter.WriteInt32(2, dest);
+					break;
+				case global::UserProfile.ResponseCode.RC_REJECT_USER_EXIST:
+					ProtoWriter.WriteInt32(3, dest);
+					break;
+				case global::UserProfile.ResponseCode.RC_REJECT_USER_NO_EXIST:
+					ProtoWriter.WriteInt32(4, dest);
+					break;
+				case global::UserProfile.ResponseCode.RC_REJECT_AUTHENTICATION_FAILED:
+					ProtoWriter.WriteInt32(5, dest);
+					break;
+				case global::UserProfile.ResponseCode.RC_REJECT_WRONG_VALUES:
+					ProtoWriter.WriteInt32(6, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, responseCode);
+					break;
+			}
+		}
+		string value = obj.responseMessage;
+		if (value != null && !(value == "")) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(value, dest);
+		}
+		// The timestamp is an int64 varint, and zero is treated as absent.
+		long value2 = obj.timestamp;
+		if (value2 != 0) {
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteInt64(value2, dest);
+		}
+		int value3 = obj.buildVersion;
+		if (value3 != 0) {
+			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(value3, dest);
+		}
+		int value4 = obj.sessionId;
+		if (value4 != 0) {
+			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(value4, dest);
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	private static global::UserProfile.ResponseHeader Read(global::UserProfile.ResponseHeader obj, ProtoReader source) {
+		// Declared outside the loop so that each field 1 occurrence can overwrite it before it is
+		// stored. The last occurrence wins.
+		global::UserProfile.ResponseCode responseCode = default(global::UserProfile.ResponseCode);
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1: {
+					if (obj == null) {
+						global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					// Uses the same 0 to 6 table as the standalone ResponseCode reader. Both
+					// tables must change together with the writer's tables.
+					int code = source.ReadInt32();
+					switch (code) {
+						case 0:
+							responseCode = global::UserProfile.ResponseCode.RC_OK;
+							break;
+						case 1:
+							responseCode = global::UserProfile.ResponseCode.RC_REJECT;
+							break;
+						case 2:
+							responseCode = global::UserProfile.ResponseCode.RC_REJECT_SHUTTING_DOWN;
+							break;
+						case 3:
+							responseCode = global::UserProfile.ResponseCode.RC_REJECT_USER_EXIST;
+							break;
+						case 4:
+							responseCode = global::UserProfile.ResponseCode.RC_REJECT_USER_NO_EXIST;
+							break;
+						case 5:
+							responseCode = global::UserProfile.ResponseCode.RC_REJECT_AUTHENTICATION_FAILED;
+							break;
+						case 6:
+							responseCode = global::UserProfile.ResponseCode.RC_REJECT_WRONG_VALUES;
+							break;
+						default:
+							source.ThrowEnumException(typeof(global::UserProfile.ResponseCode), code);
+							break;
+					}
+					obj.responseCode = responseCode;
+					continue;
+				}
+				case 2: {
+					if (obj == null) {
+						global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						obj.responseMessage = text;
+					}
+					continue;
+				}
+				case 3: {
+					if (obj == null) {
+						global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					long value = source.ReadInt64();
+					obj.timestamp = value;
+					continue;
+				}
+				case 4: {
+					if (obj == null) {
+						global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.buildVersion = value;
+					continue;
+				}
+				case 5: {
+					if (obj == null) {
+						global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					int value = source.ReadInt32();
+					obj.sessionId = value;
+					continue;
+				}
+			}
+			if (obj == null) {
+				global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+				ProtoBuf.ProtoReader.NoteObject(obj2, source);
+				obj = obj2;
+			}
+			source.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+			ProtoBuf.ProtoReader.NoteObject(obj2, source);
+			obj = obj2;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes a SampleData. A null position or rotation is omitted, and a reader then leaves that
+	/// property as it was.
+	/// </summary>
+	private static void Write(global::UserProfile.SampleData obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::UserProfile.SampleData)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.SampleData), obj.GetType());
+		}
+		global::UserProfile.Vector3 position = obj.position;
+		if (position != null) {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			// Position and rotation are nested length-delimited messages, which is why the header
+			// uses WireType.String.
+			SubItemToken token = ProtoWriter.StartSubItem(position, dest);
+			Write(position, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		global::UserProfile.Quaternion rotation = obj.rotation;
+		if (rotation != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			SubItemToken token2 = ProtoWriter.StartSubItem(rotation, dest);
+			Write(rotation, dest);
+			ProtoWriter.EndSubItem(token2, dest);
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	private static global::UserProfile.SampleData Read(global::UserProfile.SampleData obj, ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1: {
+					if (obj == null) {
+						global::UserProfile.SampleData obj2 = new global::UserProfile.SampleData();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					global::UserProfile.Vector3 value = obj.position;
+					// The current value is handed to the nested reader. The result replaces the
+					// property only when it is non-null.
+					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					global::UserProfile.Vector3 vector = Read(value, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					global::UserProfile.Vector3 vector2 = vector;
+					if (vector2 != null) {
+						obj.position = vector2;
+					}
+					continue;
+				}
+				case 2: {
+					if (obj == null) {
+						global::UserProfile.SampleData obj2 = new global::UserProfile.SampleData();
+						ProtoBuf.ProtoReader.NoteObject(obj2, source);
+						obj = obj2;
+					}
+					global::UserProfile.Quaternion value2 = obj.rotation;
+					SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+					global::UserProfile.Quaternion quaternion = Read(value2, source);
+					ProtoBuf.ProtoReader.EndSubItem(token2, source);
+					global::UserProfile.Quaternion quaternion2 = quaternion;
+					if (quaternion2 != null) {
+						obj.rotation = quaternion2;
+					}
+					continue;
+				}
+			}
+			if (obj == null) {
+				global::UserProfile.SampleData obj2 = new global::UserProfile.SampleData();
+				ProtoBuf.ProtoReader.NoteObject(obj2, source);
+				obj = obj2;
+			}
+			source.AppendExtensionData(obj);
+		}
+		if (obj == null) {
+			global::UserProfile.SampleData obj2 = new global::UserProfile.SampleData();
+			ProtoBuf.ProtoReader.NoteObject(obj2, source);
+			obj = obj2;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Samples are written under field number 3. This message writes no fields 1 or 2.
+	/// </summary>
+	private static void Write(global::UserProfile.SampleDataContainer obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::UserProfile.SampleDataContainer)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.SampleDataContainer), obj.GetType());
+		}
+		global::System.Collections.Generic.List<global::UserProfile.SampleData> value = obj.samples;
+		if (value != null) {
+			int i = 0;
+			int count = value.Count;
+			while (i < count) {
+				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(value[i], dest);
+				Write(value[i], dest);
+				ProtoWriter.EndSubItem(token, dest);
+				i++;
+			}
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	private static global::UserProfile.SampleDataContainer Read(global::UserProfile.SampleDataContainer obj, ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			// Only field 3 is known. Any other number, including 1 and 2, is kept as extension
+			// data.
+			if (num != 3) {
+				if (obj == null) {
+					global::UserProfile.SampleDataContainer obj2 = new global::UserProfile.SampleDataContainer();
+					ProtoBuf.ProtoReader.NoteObject(obj2, source);
+					obj = obj2;
+				}
+				source.AppendExtensionData(obj);
+				continue;
+			}
+			if (obj == null) {
+				global::UserProfile.SampleDataContainer obj2 = new global::UserProfile.SampleDataContainer();
+				ProtoBuf.ProtoReader.NoteObject(obj2, source);
+				obj = obj2;
+			}
+			global::System.Collections.Generic.List<global::UserProfile.SampleData> value = obj.samples;
+			if (value == null) {
+				value = new global::System.Collections.Generic.List<global::UserProfile.SampleData>();
+			}
+			int fieldNumber = source.FieldNumber;
+			do {
+				SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				// Each sample starts from null, so it is a new instance rather than a merge into
+				// an earlier one.
+				global::UserProfile.SampleData sample = Read((global::UserProfile.SampleData)null, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				value.Add(sample);
+			}
+			while (source.TryReadFieldHeader(fieldNumber));
+		}
+		if (obj == null) {
+			global::UserProfile.SampleDataContainer obj2 = new global::UserProfile.SampleDataContainer();
+			ProtoBuf.ProtoReader.NoteObject(obj2, source);
+			obj = obj2;
+		}
+		return obj;
+	}
+}

@@ -565,4 +565,843 @@ namespace S
         NULL_CAT = 221
     }		
     
+    [global::ProtoBuf.ProtoContract(Name="BanData")]
+    public class BanData : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="banType")]
+        public BanType banType { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="reason")]
+        public string reason { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="startTimestamp")]
+        public long startTimestamp { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="endTimestamp")]
+        public long endTimestamp { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="BanType")]
+    public enum BanType
+    {
+        [global::ProtoBuf.ProtoEnum(Name="BAN_TYPE_CHEATING", Value=0)]
+        BAN_TYPE_CHEATING = 0,
+        [global::ProtoBuf.ProtoEnum(Name="BAN_TYPE_PERMANENT", Value=1)]
+        BAN_TYPE_PERMANENT = 1
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="BankSpecialOffers")]
+    public enum BankSpecialOffers
+    {
+        [global::ProtoBuf.ProtoEnum(Name="FTUE_SO_ID_10000", Value=0)]
+        FTUE_SO_ID_10000 = 0,
+        [global::ProtoBuf.ProtoEnum(Name="FTUE_SO_ID_11000", Value=1)]
+        FTUE_SO_ID_11000 = 1,
+        [global::ProtoBuf.ProtoEnum(Name="FTUE_SO_ID_16000", Value=2)]
+        FTUE_SO_ID_16000 = 2,
+        [global::ProtoBuf.ProtoEnum(Name="FTUE_SO_ID_32000", Value=3)]
+        FTUE_SO_ID_32000 = 3
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="CampaignRaceState")]
+    public class CampaignRaceState : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="stars")]
+        public int stars { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="isNew")]
+        public bool isNew { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="id")]
+        public int id { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="Car")]
+    public class Car : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(5, Name="ownedParts")]
+        public global::System.Collections.Generic.List<TuningElementData> ownedParts { get; } = new global::System.Collections.Generic.List<TuningElementData>();
+        [global::ProtoBuf.ProtoMember(6, Name="installedParts")]
+        public global::System.Collections.Generic.List<TuningElementData> installedParts { get; } = new global::System.Collections.Generic.List<TuningElementData>();
+        [global::ProtoBuf.ProtoMember(8, Name="installedDecals")]
+        public global::System.Collections.Generic.List<DecalElementData> installedDecals { get; } = new global::System.Collections.Generic.List<DecalElementData>();
+        [global::ProtoBuf.ProtoMember(9, Name="model")]
+        public CarModel model { get; set; }
+        [global::ProtoBuf.ProtoMember(12, Name="demoParts")]
+        public global::System.Collections.Generic.List<TuningElementData> demoParts { get; } = new global::System.Collections.Generic.List<TuningElementData>();
+        [global::ProtoBuf.ProtoMember(13, Name="ownedDecals")]
+        public global::System.Collections.Generic.List<DecalElementData> ownedDecals { get; } = new global::System.Collections.Generic.List<DecalElementData>();
+        [global::ProtoBuf.ProtoMember(14, Name="demoDecals")]
+        public global::System.Collections.Generic.List<DecalElementData> demoDecals { get; } = new global::System.Collections.Generic.List<DecalElementData>();
+        [global::ProtoBuf.ProtoMember(15, Name="curDamage")]
+        public float curDamage { get; set; }
+        [global::ProtoBuf.ProtoMember(16, Name="repairStartTimeStamp")]
+        public long repairStartTimeStamp { get; set; }
+        [global::ProtoBuf.ProtoMember(17, Name="damageBeforeRepairStart")]
+        public float damageBeforeRepairStart { get; set; }
+        [global::ProtoBuf.ProtoMember(18, Name="isXpBonusActive")]
+        public bool isXpBonusActive { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="CarClass")]
+    public enum CarClass
+    {
+        [global::ProtoBuf.ProtoEnum(Name="CAR_CLASS_F", Value=0)]
+        CAR_CLASS_F = 0,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_CLASS_DD", Value=1)]
+        CAR_CLASS_DD = 1,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_CLASS_BD", Value=2)]
+        CAR_CLASS_BD = 2,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_CLASS_DN", Value=3)]
+        CAR_CLASS_DN = 3,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_CLASS_BN", Value=4)]
+        CAR_CLASS_BN = 4,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_CLASS_DC", Value=5)]
+        CAR_CLASS_DC = 5,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_CLASS_BC", Value=6)]
+        CAR_CLASS_BC = 6
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="CarModel")]
+    public enum CarModel
+    {
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_PATRIOT", Value=0)]
+        CAR_MODEL_PATRIOT = 0,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_RAPTOR", Value=1)]
+        CAR_MODEL_RAPTOR = 1,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_TRUCK", Value=2)]
+        CAR_MODEL_TRUCK = 2,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_RX7", Value=3)]
+        CAR_MODEL_RX7 = 3,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_RX8", Value=4)]
+        CAR_MODEL_RX8 = 4,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_WRX", Value=5)]
+        CAR_MODEL_WRX = 5,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_STI", Value=6)]
+        CAR_MODEL_STI = 6,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_BRZ", Value=7)]
+        CAR_MODEL_BRZ = 7,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_EVO", Value=8)]
+        CAR_MODEL_EVO = 8,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_ECLIPSE", Value=9)]
+        CAR_MODEL_ECLIPSE = 9,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_ECLIPSEGST", Value=10)]
+        CAR_MODEL_ECLIPSEGST = 10,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_GALANT", Value=11)]
+        CAR_MODEL_GALANT = 11,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_LANCER", Value=12)]
+        CAR_MODEL_LANCER = 12,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_LANCERGSR", Value=13)]
+        CAR_MODEL_LANCERGSR = 13,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_MIRAGE", Value=14)]
+        CAR_MODEL_MIRAGE = 14,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_PAJERO", Value=15)]
+        CAR_MODEL_PAJERO = 15,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSAN350Z", Value=16)]
+        CAR_MODEL_NISSAN350Z = 16,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSAN370Z", Value=17)]
+        CAR_MODEL_NISSAN370Z = 17,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSANFUGATAXI", Value=18)]
+        CAR_MODEL_NISSANFUGATAXI = 18,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSANGTRPOLICE", Value=19)]
+        CAR_MODEL_NISSANGTRPOLICE = 19,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSANSKYLINE", Value=20)]
+        CAR_MODEL_NISSANSKYLINE = 20,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSANMARCH", Value=21)]
+        CAR_MODEL_NISSANMARCH = 21,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSANS13", Value=22)]
+        CAR_MODEL_NISSANS13 = 22,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSANR34", Value=23)]
+        CAR_MODEL_NISSANR34 = 23,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSANAXELA", Value=24)]
+        CAR_MODEL_NISSANAXELA = 24,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSANMARCHSTREETAX", Value=25)]
+        CAR_MODEL_NISSANMARCHSTREETAX = 25,
+        [global::ProtoBuf.ProtoEnum(Name="CAR_MODEL_NISSANSILVIAS13", Value=26)]
+        CAR_MODEL_NISSANSILVIAS13 = 26
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="DecalData")]
+    public class DecalData : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="id")]
+        public int id { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="placement")]
+        [global::System.ComponentModel.DefaultValue(DecalType.DECAL_UP)]
+        public DecalType placement { get; set; } = DecalType.DECAL_UP;
+        [global::ProtoBuf.ProtoMember(3, Name="offset")]
+        public Vector2 offset { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="size")]
+        public Vector2 size { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="DecalElementData")]
+    public class DecalElementData : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="tuningData")]
+        public TuningElementData tuningData { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="decalData")]
+        public DecalData decalData { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="DecalType")]
+    public enum DecalType
+    {
+        [global::ProtoBuf.ProtoEnum(Name="DECAL_UP_LEFT", Value=0)]
+        DECAL_UP_LEFT = 0,
+        [global::ProtoBuf.ProtoEnum(Name="DECAL_UP", Value=1)]
+        DECAL_UP = 1,
+        [global::ProtoBuf.ProtoEnum(Name="DECAL_UP_RIGHT", Value=2)]
+        DECAL_UP_RIGHT = 2,
+        [global::ProtoBuf.ProtoEnum(Name="DECAL_DOWN_LEFT", Value=3)]
+        DECAL_DOWN_LEFT = 3,
+        [global::ProtoBuf.ProtoEnum(Name="DECAL_DOWN", Value=4)]
+        DECAL_DOWN = 4,
+        [global::ProtoBuf.ProtoEnum(Name="DECAL_DOWN_RIGHT", Value=5)]
+        DECAL_DOWN_RIGHT = 5
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="EmptyResponse")]
+    public class EmptyResponse : global::ProtoBuf.IExtensible
+    {
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="GetExpInSeason")]
+    public class GetExpInSeason : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="season")]
+        public int season { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="Header")]
+    public class Header : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoContract(Name="NetworkType")]
+        public enum NetworkType
+        {
+            [global::ProtoBuf.ProtoEnum(Name="HTTP", Value=0)]
+            HTTP = 0,
+            [global::ProtoBuf.ProtoEnum(Name="LIVE", Value=1)]
+            LIVE = 1,
+            [global::ProtoBuf.ProtoEnum(Name="PERF", Value=2)]
+            PERF = 2,
+            [global::ProtoBuf.ProtoEnum(Name="STAGE", Value=3)]
+            STAGE = 3,
+            [global::ProtoBuf.ProtoEnum(Name="PS4_TEST_SERVER", Value=4)]
+            PS4_TEST_SERVER = 4,
+            [global::ProtoBuf.ProtoEnum(Name="ARPT", Value=5)]
+            ARPT = 5,
+            [global::ProtoBuf.ProtoEnum(Name="PREP", Value=6)]
+            PREP = 6
+        }
+
+        [global::ProtoBuf.ProtoMember(1, Name="userId")]
+        public string userId { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="networkType")]
+        public NetworkType networkType { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="sessionId")]
+        public int sessionId { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="NewsEvent")]
+    public class NewsEvent : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="type")]
+        public NewsEventType type { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="wasReadByUser")]
+        public bool wasReadByUser { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="winSeasonEvent")]
+        public NewsEventWinSeason winSeasonEvent { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="giftEvent")]
+        public NewsEventReceiveGift giftEvent { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="NewsEventGiftType")]
+    public enum NewsEventGiftType
+    {
+        [global::ProtoBuf.ProtoEnum(Name="NewsEventGiftType_Coin", Value=0)]
+        NewsEventGiftType_Coin = 0,
+        [global::ProtoBuf.ProtoEnum(Name="NewsEventGiftType_Car", Value=1)]
+        NewsEventGiftType_Car = 1,
+        [global::ProtoBuf.ProtoEnum(Name="NewsEventGiftType_Card", Value=2)]
+        NewsEventGiftType_Card = 2,
+        [global::ProtoBuf.ProtoEnum(Name="NewsEventGiftType_Nitro", Value=3)]
+        NewsEventGiftType_Nitro = 3
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="NewsEventReceiveGift")]
+    public class NewsEventReceiveGift : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="type")]
+        public NewsEventGiftType type { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="amount")]
+        public int amount { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="NewsEventWinSeason")]
+    public class NewsEventWinSeason : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="place")]
+        public int place { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="revenueReceived")]
+        public bool revenueReceived { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="Player")]
+    public class Player : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="ingame")]
+        public int ingame { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="real")]
+        public int real { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="fuel")]
+        public int fuel { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="level")]
+        public int level { get; set; }
+        [global::ProtoBuf.ProtoMember(5, Name="exp")]
+        public int exp { get; set; }
+        [global::ProtoBuf.ProtoMember(6, Name="lastFuelRefillTimestamp")]
+        public long lastFuelRefillTimestamp { get; set; }
+        [global::ProtoBuf.ProtoMember(7, Name="lastVisitTimeStamp")]
+        public long lastVisitTimeStamp { get; set; }
+        [global::ProtoBuf.ProtoMember(8, Name="isFuelWasRefilled")]
+        public bool isFuelWasRefilled { get; set; }
+        [global::ProtoBuf.ProtoMember(9, Name="isDailyBonusWasExplained")]
+        public bool isDailyBonusWasExplained { get; set; }
+        [global::ProtoBuf.ProtoMember(10, Name="levelUpNotifyCount")]
+        public int levelUpNotifyCount { get; set; }
+        [global::ProtoBuf.ProtoMember(11, Name="sIngame")]
+        public SecuredInt sIngame { get; set; }
+        [global::ProtoBuf.ProtoMember(12, Name="sReal")]
+        public SecuredInt sReal { get; set; }
+        [global::ProtoBuf.ProtoMember(13, Name="sFuel")]
+        public SecuredInt sFuel { get; set; }
+        [global::ProtoBuf.ProtoMember(14, Name="sLevel")]
+        public SecuredInt sLevel { get; set; }
+        [global::ProtoBuf.ProtoMember(15, Name="sExp")]
+        public SecuredInt sExp { get; set; }
+        [global::ProtoBuf.ProtoMember(16, Name="lastDailyRaceTimestamp")]
+        public long lastDailyRaceTimestamp { get; set; }
+        [global::ProtoBuf.ProtoMember(17, Name="dailyBonusTimestamp")]
+        public long dailyBonusTimestamp { get; set; }
+        [global::ProtoBuf.ProtoMember(18, Name="daysDailyBonusCollected")]
+        [global::System.ComponentModel.DefaultValue(1)]
+        public int daysDailyBonusCollected { get; set; } = 1;
+        [global::ProtoBuf.ProtoMember(19, Name="activeBankOffer")]
+        public BankSpecialOffers activeBankOffer { get; set; }
+        [global::ProtoBuf.ProtoMember(20, Name="bankSpecialOfferTimeStamp")]
+        public long bankSpecialOfferTimeStamp { get; set; }
+        [global::ProtoBuf.ProtoMember(21, Name="nitroAmount")]
+        public SecuredInt nitroAmount { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="PvpRemotePlayer")]
+    public class PvpRemotePlayer : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="car")]
+        public Car car { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="name")]
+        public string name { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="isBot")]
+        public bool isBot { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="nitroCharges")]
+        public int nitroCharges { get; set; }
+        [global::ProtoBuf.ProtoMember(5, Name="catchUpSpeedUp")]
+        public float catchUpSpeedUp { get; set; }
+        [global::ProtoBuf.ProtoMember(6, Name="catchUpSlowDown")]
+        public float catchUpSlowDown { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="Quaternion")]
+    public class Quaternion : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="x")]
+        public float x { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="y")]
+        public float y { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="z")]
+        public float z { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="w")]
+        public float w { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="RaceState")]
+    public class RaceState : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="raceId")]
+        public int raceId { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="voters")]
+        public global::System.Collections.Generic.List<int> voters { get; } = new global::System.Collections.Generic.List<int>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="RaceStateList")]
+    public class RaceStateList : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="races")]
+        public global::System.Collections.Generic.List<RaceState> races { get; } = new global::System.Collections.Generic.List<RaceState>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="RaceTime")]
+    public class RaceTime : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="trackName")]
+        public string trackName { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="totalTime")]
+        public int totalTime { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="raceCount")]
+        public int raceCount { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="ReplayRequest")]
+    public class ReplayRequest : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="trackName")]
+        public string trackName { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="laps")]
+        public int laps { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="timeMin")]
+        public int timeMin { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="timeMax")]
+        public int timeMax { get; set; }
+        [global::ProtoBuf.ProtoMember(6, Name="resultsCounter")]
+        public int resultsCounter { get; set; }
+        [global::ProtoBuf.ProtoMember(7, Name="friends")]
+        public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="ReplayResponse")]
+    public class ReplayResponse : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="tracks")]
+        public global::System.Collections.Generic.List<TrackData> tracks { get; } = new global::System.Collections.Generic.List<TrackData>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="RequestExpTop")]
+    public class RequestExpTop : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="firstRow")]
+        public int firstRow { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="rowsCount")]
+        public int rowsCount { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="onlyFriends")]
+        public bool onlyFriends { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="friends")]
+        public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
+        [global::ProtoBuf.ProtoMember(5, Name="onlySeason")]
+        public bool onlySeason { get; set; }
+        [global::ProtoBuf.ProtoMember(6, Name="season")]
+        public int season { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="RequestPlayerPositionInAllTimeTop")]
+    public class RequestPlayerPositionInAllTimeTop : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="onlyFriends")]
+        public bool onlyFriends { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="friends")]
+        public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="RequestPlayerPositionInSeasonTop")]
+    public class RequestPlayerPositionInSeasonTop : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="onlyFriends")]
+        public bool onlyFriends { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="season")]
+        public int season { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="friends")]
+        public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="RequestPlayerPositionInTrackTop")]
+    public class RequestPlayerPositionInTrackTop : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="onlyFriends")]
+        public bool onlyFriends { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="trackName")]
+        public string trackName { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="friends")]
+        public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="RequestTrackRecords")]
+    public class RequestTrackRecords : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="firstRow")]
+        public int firstRow { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="rowsCount")]
+        public int rowsCount { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="onlyFriends")]
+        public bool onlyFriends { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="friends")]
+        public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
+        [global::ProtoBuf.ProtoMember(5, Name="trackName")]
+        public string trackName { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="ResponseExpTop")]
+    public class ResponseExpTop : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="rows")]
+        public global::System.Collections.Generic.List<ResponseExpTopRow> rows { get; } = new global::System.Collections.Generic.List<ResponseExpTopRow>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="ResponseExpTopRow")]
+    public class ResponseExpTopRow : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="playerId")]
+        public string playerId { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="car")]
+        public int car { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="exp")]
+        public int exp { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="level")]
+        public int level { get; set; }
+        [global::ProtoBuf.ProtoMember(5, Name="ingame")]
+        public int ingame { get; set; }
+        [global::ProtoBuf.ProtoMember(6, Name="real")]
+        public int real { get; set; }
+        [global::ProtoBuf.ProtoMember(7, Name="time")]
+        public float time { get; set; }
+        [global::ProtoBuf.ProtoMember(8, Name="rank")]
+        public int rank { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="ResponseHeader")]
+    public class ResponseHeader : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="responseCode")]
+        public ResponseCode responseCode { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="responseMessage")]
+        public string responseMessage { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="timestamp")]
+        public long timestamp { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="buildVersion")]
+        public int buildVersion { get; set; }
+        [global::ProtoBuf.ProtoMember(5, Name="sessionId")]
+        public int sessionId { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="SampleData")]
+    public class SampleData : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="position")]
+        public Vector3 position { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="rotation")]
+        public Quaternion rotation { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="SampleDataContainer")]
+    public class SampleDataContainer : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(3, Name="samples")]
+        public global::System.Collections.Generic.List<SampleData> samples { get; } = new global::System.Collections.Generic.List<SampleData>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="SaveUserData")]
+    public class SaveUserData : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(2, Name="userProfile")]
+        public UserProfile userProfile { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="SecuredInt")]
+    public class SecuredInt : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="sVal")]
+        public int sVal { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="sKey")]
+        public int sKey { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="SetExpInSeason")]
+    public class SetExpInSeason : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="exp")]
+        public int exp { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="season")]
+        public int season { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="SetTrackRecord")]
+    public class SetTrackRecord : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="trackName")]
+        public string trackName { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="time")]
+        public float time { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="Token")]
+    public class Token : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="bronze")]
+        public int bronze { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="silver")]
+        public int silver { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="gold")]
+        public int gold { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="TrackData")]
+    public class TrackData : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="totalTime")]
+        public int totalTime { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="sampleRate")]
+        public float sampleRate { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="samples")]
+        public SampleDataContainer samples { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="trackName")]
+        public string trackName { get; set; }
+        [global::ProtoBuf.ProtoMember(5, Name="userId")]
+        public string userId { get; set; }
+        [global::ProtoBuf.ProtoMember(6, Name="userName")]
+        public string userName { get; set; }
+        [global::ProtoBuf.ProtoMember(7, Name="laps")]
+        public int laps { get; set; }
+        [global::ProtoBuf.ProtoMember(8, Name="car")]
+        public Car car { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="TuningElementData")]
+    public class TuningElementData : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="level")]
+        public int level { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="category")]
+        public TuningCat category { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="deliverTimeStamp")]
+        public long deliverTimeStamp { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="expendTimeStamp")]
+        public long expendTimeStamp { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="UserProfile")]
+    public class UserProfile : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(3, Name="activeCar")]
+        public CarModel activeCar { get; set; }
+        [global::ProtoBuf.ProtoMember(4, Name="cars")]
+        public global::System.Collections.Generic.List<Car> cars { get; } = new global::System.Collections.Generic.List<Car>();
+        [global::ProtoBuf.ProtoMember(5, Name="raceTimes")]
+        public global::System.Collections.Generic.List<RaceTime> raceTimes { get; } = new global::System.Collections.Generic.List<RaceTime>();
+        [global::ProtoBuf.ProtoMember(6, Name="player")]
+        public Player player { get; set; }
+        [global::ProtoBuf.ProtoMember(7, Name="garageSize")]
+        public int garageSize { get; set; }
+        [global::ProtoBuf.ProtoMember(8, Name="sGarageSize")]
+        public SecuredInt sGarageSize { get; set; }
+        [global::ProtoBuf.ProtoMember(9, Name="dataVersion")]
+        public int dataVersion { get; set; }
+        [global::ProtoBuf.ProtoMember(10, Name="violationCount")]
+        public int violationCount { get; set; }
+        [global::ProtoBuf.ProtoMember(11, Name="isQualityOverrided")]
+        public bool isQualityOverrided { get; set; }
+        [global::ProtoBuf.ProtoMember(12, Name="qualityLevel")]
+        public int qualityLevel { get; set; }
+        [global::ProtoBuf.ProtoMember(13, Name="newsEvents")]
+        public global::System.Collections.Generic.List<NewsEvent> newsEvents { get; } = new global::System.Collections.Generic.List<NewsEvent>();
+        [global::ProtoBuf.ProtoMember(14, Name="userName")]
+        public string userName { get; set; }
+        [global::ProtoBuf.ProtoMember(16, Name="campaign")]
+        public global::System.Collections.Generic.List<CampaignRaceState> campaign { get; } = new global::System.Collections.Generic.List<CampaignRaceState>();
+        [global::ProtoBuf.ProtoMember(17, Name="isDonater")]
+        public bool isDonater { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="UsersNameDataRequest")]
+    public class UsersNameDataRequest : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="uids")]
+        public global::System.Collections.Generic.List<string> uids { get; } = new global::System.Collections.Generic.List<string>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="UsersNameDataResponse")]
+    public class UsersNameDataResponse : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="usersName")]
+        public global::System.Collections.Generic.List<string> usersName { get; } = new global::System.Collections.Generic.List<string>();
+        [global::ProtoBuf.ProtoMember(2, Name="uids")]
+        public global::System.Collections.Generic.List<string> uids { get; } = new global::System.Collections.Generic.List<string>();
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="Vector2")]
+    public class Vector2 : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="x")]
+        public float x { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="y")]
+        public float y { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+    [global::ProtoBuf.ProtoContract(Name="Vector3")]
+    public class Vector3 : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoMember(1, Name="x")]
+        public float x { get; set; }
+        [global::ProtoBuf.ProtoMember(2, Name="y")]
+        public float y { get; set; }
+        [global::ProtoBuf.ProtoMember(3, Name="z")]
+        public float z { get; set; }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
 }

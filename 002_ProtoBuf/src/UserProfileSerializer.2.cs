@@ -14,33 +14,33 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj) {
-		case global::S.CarModel.CARMODEL_UNKNOWN: ProtoWriter.WriteInt32((int)0, writer); break;
-		case global::S.CarModel.CARMODEL_1: ProtoWriter.WriteInt32((int)1, writer); break;
-		case global::S.CarModel.CARMODEL_2: ProtoWriter.WriteInt32((int)2, writer); break;
-		case global::S.CarModel.CARMODEL_3: ProtoWriter.WriteInt32((int)3, writer); break;
-		case global::S.CarModel.CARMODEL_4: ProtoWriter.WriteInt32((int)4, writer); break;
-		case global::S.CarModel.CARMODEL_5: ProtoWriter.WriteInt32((int)5, writer); break;
-		case global::S.CarModel.CARMODEL_6: ProtoWriter.WriteInt32((int)6, writer); break;
-		case global::S.CarModel.CARMODEL_7: ProtoWriter.WriteInt32((int)7, writer); break;
-		case global::S.CarModel.CARMODEL_8: ProtoWriter.WriteInt32((int)8, writer); break;
-		case global::S.CarModel.CARMODEL_9: ProtoWriter.WriteInt32((int)9, writer); break;
-		case global::S.CarModel.CARMODEL_10: ProtoWriter.WriteInt32((int)10, writer); break;
-		case global::S.CarModel.CARMODEL_11: ProtoWriter.WriteInt32((int)11, writer); break;
-		case global::S.CarModel.CARMODEL_12: ProtoWriter.WriteInt32((int)12, writer); break;
-		case global::S.CarModel.CARMODEL_13: ProtoWriter.WriteInt32((int)13, writer); break;
-		case global::S.CarModel.CARMODEL_14: ProtoWriter.WriteInt32((int)14, writer); break;
-		case global::S.CarModel.CARMODEL_15: ProtoWriter.WriteInt32((int)15, writer); break;
-		case global::S.CarModel.CARMODEL_16: ProtoWriter.WriteInt32((int)16, writer); break;
-		case global::S.CarModel.CARMODEL_17: ProtoWriter.WriteInt32((int)17, writer); break;
-		case global::S.CarModel.CARMODEL_18: ProtoWriter.WriteInt32((int)18, writer); break;
-		case global::S.CarModel.CARMODEL_19: ProtoWriter.WriteInt32((int)19, writer); break;
-		case global::S.CarModel.CARMODEL_20: ProtoWriter.WriteInt32((int)20, writer); break;
-		case global::S.CarModel.CARMODEL_21: ProtoWriter.WriteInt32((int)21, writer); break;
-		case global::S.CarModel.CARMODEL_22: ProtoWriter.WriteInt32((int)22, writer); break;
-		case global::S.CarModel.CARMODEL_23: ProtoWriter.WriteInt32((int)23, writer); break;
-		case global::S.CarModel.CARMODEL_24: ProtoWriter.WriteInt32((int)24, writer); break;
-		case global::S.CarModel.CARMODEL_25: ProtoWriter.WriteInt32((int)25, writer); break;
-		case global::S.CarModel.CARMODEL_26: ProtoWriter.WriteInt32((int)26, writer); break;
+		case global::S.CarModel.CAR_MODEL_PATRIOT: ProtoWriter.WriteInt32((int)0, writer); break;
+		case global::S.CarModel.CAR_MODEL_RAPTOR: ProtoWriter.WriteInt32((int)1, writer); break;
+		case global::S.CarModel.CAR_MODEL_TRUCK: ProtoWriter.WriteInt32((int)2, writer); break;
+		case global::S.CarModel.CAR_MODEL_RX7: ProtoWriter.WriteInt32((int)3, writer); break;
+		case global::S.CarModel.CAR_MODEL_RX8: ProtoWriter.WriteInt32((int)4, writer); break;
+		case global::S.CarModel.CAR_MODEL_WRX: ProtoWriter.WriteInt32((int)5, writer); break;
+		case global::S.CarModel.CAR_MODEL_STI: ProtoWriter.WriteInt32((int)6, writer); break;
+		case global::S.CarModel.CAR_MODEL_BRZ: ProtoWriter.WriteInt32((int)7, writer); break;
+		case global::S.CarModel.CAR_MODEL_EVO: ProtoWriter.WriteInt32((int)8, writer); break;
+		case global::S.CarModel.CAR_MODEL_ECLIPSE: ProtoWriter.WriteInt32((int)9, writer); break;
+		case global::S.CarModel.CAR_MODEL_ECLIPSEGST: ProtoWriter.WriteInt32((int)10, writer); break;
+		case global::S.CarModel.CAR_MODEL_GALANT: ProtoWriter.WriteInt32((int)11, writer); break;
+		case global::S.CarModel.CAR_MODEL_LANCER: ProtoWriter.WriteInt32((int)12, writer); break;
+		case global::S.CarModel.CAR_MODEL_LANCERGSR: ProtoWriter.WriteInt32((int)13, writer); break;
+		case global::S.CarModel.CAR_MODEL_MIRAGE: ProtoWriter.WriteInt32((int)14, writer); break;
+		case global::S.CarModel.CAR_MODEL_PAJERO: ProtoWriter.WriteInt32((int)15, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSAN350Z: ProtoWriter.WriteInt32((int)16, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSAN370Z: ProtoWriter.WriteInt32((int)17, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANFUGATAXI: ProtoWriter.WriteInt32((int)18, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANGTRPOLICE: ProtoWriter.WriteInt32((int)19, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANSKYLINE: ProtoWriter.WriteInt32((int)20, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANMARCH: ProtoWriter.WriteInt32((int)21, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANS13: ProtoWriter.WriteInt32((int)22, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANR34: ProtoWriter.WriteInt32((int)23, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANAXELA: ProtoWriter.WriteInt32((int)24, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANMARCHSTREETAX: ProtoWriter.WriteInt32((int)25, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANSILVIAS13: ProtoWriter.WriteInt32((int)26, writer); break;
 		default:
 			ProtoWriter.ThrowEnumException(writer, obj);
 			break;
@@ -49,40 +49,40 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// <summary>
 	/// Reads a wire number back into CarModel through the same fixed table that Write uses. The
 	/// incoming obj is ignored because an enum has no state to merge into. A number outside 0 to 26
-	/// throws rather than falling back to CARMODEL_UNKNOWN.
+	/// throws rather than falling back to CAR_MODEL_PATRIOT.
 	/// </summary>
 	private static global::S.CarModel Read(global::S.CarModel obj, ProtoReader reader)
 	{
 		global::S.CarModel newObj = default(global::S.CarModel);
 		int num = reader.ReadInt32();
 		switch (num) {
-		case 0: newObj = global::S.CarModel.CARMODEL_UNKNOWN; break;
-		case 1: newObj = global::S.CarModel.CARMODEL_1; break;
-		case 2: newObj = global::S.CarModel.CARMODEL_2; break;
-		case 3: newObj = global::S.CarModel.CARMODEL_3; break;
-		case 4: newObj = global::S.CarModel.CARMODEL_4; break;
-		case 5: newObj = global::S.CarModel.CARMODEL_5; break;
-		case 6: newObj = global::S.CarModel.CARMODEL_6; break;
-		case 7: newObj = global::S.CarModel.CARMODEL_7; break;
-		case 8: newObj = global::S.CarModel.CARMODEL_8; break;
-		case 9: newObj = global::S.CarModel.CARMODEL_9; break;
-		case 10: newObj = global::S.CarModel.CARMODEL_10; break;
-		case 11: newObj = global::S.CarModel.CARMODEL_11; break;
-		case 12: newObj = global::S.CarModel.CARMODEL_12; break;
-		case 13: newObj = global::S.CarModel.CARMODEL_13; break;
-		case 14: newObj = global::S.CarModel.CARMODEL_14; break;
-		case 15: newObj = global::S.CarModel.CARMODEL_15; break;
-		case 16: newObj = global::S.CarModel.CARMODEL_16; break;
-		case 17: newObj = global::S.CarModel.CARMODEL_17; break;
-		case 18: newObj = global::S.CarModel.CARMODEL_18; break;
-		case 19: newObj = global::S.CarModel.CARMODEL_19; break;
-		case 20: newObj = global::S.CarModel.CARMODEL_20; break;
-		case 21: newObj = global::S.CarModel.CARMODEL_21; break;
-		case 22: newObj = global::S.CarModel.CARMODEL_22; break;
-		case 23: newObj = global::S.CarModel.CARMODEL_23; break;
-		case 24: newObj = global::S.CarModel.CARMODEL_24; break;
-		case 25: newObj = global::S.CarModel.CARMODEL_25; break;
-		case 26: newObj = global::S.CarModel.CARMODEL_26; break;
+		case 0: newObj = global::S.CarModel.CAR_MODEL_PATRIOT; break;
+		case 1: newObj = global::S.CarModel.CAR_MODEL_RAPTOR; break;
+		case 2: newObj = global::S.CarModel.CAR_MODEL_TRUCK; break;
+		case 3: newObj = global::S.CarModel.CAR_MODEL_RX7; break;
+		case 4: newObj = global::S.CarModel.CAR_MODEL_RX8; break;
+		case 5: newObj = global::S.CarModel.CAR_MODEL_WRX; break;
+		case 6: newObj = global::S.CarModel.CAR_MODEL_STI; break;
+		case 7: newObj = global::S.CarModel.CAR_MODEL_BRZ; break;
+		case 8: newObj = global::S.CarModel.CAR_MODEL_EVO; break;
+		case 9: newObj = global::S.CarModel.CAR_MODEL_ECLIPSE; break;
+		case 10: newObj = global::S.CarModel.CAR_MODEL_ECLIPSEGST; break;
+		case 11: newObj = global::S.CarModel.CAR_MODEL_GALANT; break;
+		case 12: newObj = global::S.CarModel.CAR_MODEL_LANCER; break;
+		case 13: newObj = global::S.CarModel.CAR_MODEL_LANCERGSR; break;
+		case 14: newObj = global::S.CarModel.CAR_MODEL_MIRAGE; break;
+		case 15: newObj = global::S.CarModel.CAR_MODEL_PAJERO; break;
+		case 16: newObj = global::S.CarModel.CAR_MODEL_NISSAN350Z; break;
+		case 17: newObj = global::S.CarModel.CAR_MODEL_NISSAN370Z; break;
+		case 18: newObj = global::S.CarModel.CAR_MODEL_NISSANFUGATAXI; break;
+		case 19: newObj = global::S.CarModel.CAR_MODEL_NISSANGTRPOLICE; break;
+		case 20: newObj = global::S.CarModel.CAR_MODEL_NISSANSKYLINE; break;
+		case 21: newObj = global::S.CarModel.CAR_MODEL_NISSANMARCH; break;
+		case 22: newObj = global::S.CarModel.CAR_MODEL_NISSANS13; break;
+		case 23: newObj = global::S.CarModel.CAR_MODEL_NISSANR34; break;
+		case 24: newObj = global::S.CarModel.CAR_MODEL_NISSANAXELA; break;
+		case 25: newObj = global::S.CarModel.CAR_MODEL_NISSANMARCHSTREETAX; break;
+		case 26: newObj = global::S.CarModel.CAR_MODEL_NISSANSILVIAS13; break;
 		default:
 			reader.ThrowEnumException(typeof(global::S.CarModel), num);
 			break;
@@ -549,14 +549,14 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		
 		{
 			global::S.NewsEventType val = obj.type;
-			// NEWS_EVENT_TYPE_UNKNOWN, which is wire 0, is never written. Its case inside the
+			// NEWS_EVENT_TYPE_NOT_SPECIFIED, which is wire 0, is never written. Its case inside the
 			// switch can only be reached if this check changes.
-			if ((val != global::S.NewsEventType.NEWS_EVENT_TYPE_UNKNOWN))
+			if ((val != global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED))
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				switch (val) {
-				case global::S.NewsEventType.NEWS_EVENT_TYPE_UNKNOWN: ProtoWriter.WriteInt32((int)0, writer); break;
-				case global::S.NewsEventType.NEWS_EVENT_TYPE_WIN_SEASON: ProtoWriter.WriteInt32((int)1, writer); break;
+				case global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED: ProtoWriter.WriteInt32((int)0, writer); break;
+				case global::S.NewsEventType.WIN_SEASON: ProtoWriter.WriteInt32((int)1, writer); break;
 				default:
 					ProtoWriter.ThrowEnumException(writer, val);
 					break;

@@ -8,7 +8,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 	/// merges into the earlier one.
 	/// </summary>
 	static S.NewsEvent Read(S.NewsEvent obj, ProtoBuf.ProtoReader source){
-		S.NewsEventType value = global::S.NewsEventType.NewsEventType_WinSeason;
+		S.NewsEventType value = global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED;
 		int num;
 		// ReadFieldHeader returns 0 at the end of the current sub-item or stream, which ends the
 		// loop.
@@ -24,8 +24,8 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 				// reach obj.type. Any other number throws instead of becoming an out-of-range
 				// enum.
 				switch((int)value){
-				case (int)global::S.NewsEventType.NewsEventType_WinSeason:
-				case (int)global::S.NewsEventType.NewsEventType_ReceiveGift:
+				case (int)global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED:
+				case (int)global::S.NewsEventType.WIN_SEASON:
 					break;
 				default:
 					source.ThrowEnumException(typeof(S.NewsEventType), (int)value);
@@ -187,16 +187,16 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 		return obj;
 	}
 	/// <summary>
-	/// Writes the event kind as field 1. WinSeason writes 0 and ReceiveGift writes 1, and anything
+	/// Writes the event kind as field 1. NEWS_EVENT_TYPE_NOT_SPECIFIED writes 0 and WIN_SEASON writes 1, and anything
 	/// else throws.
 	/// </summary>
 	static void Write(S.NewsEventType value, ProtoBuf.ProtoWriter dest){
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch((int)value){
-		case (int)global::S.NewsEventType.NewsEventType_WinSeason:
+		case (int)global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
-		case (int)global::S.NewsEventType.NewsEventType_ReceiveGift:
+		case (int)global::S.NewsEventType.WIN_SEASON:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
@@ -209,13 +209,13 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 	static S.NewsEventType Read(S.NewsEventType value, ProtoBuf.ProtoReader source){
 		int num = source.ReadInt32();
 		switch(num){
-		case (int)global::S.NewsEventType.NewsEventType_WinSeason:
-			return global::S.NewsEventType.NewsEventType_WinSeason;
-		case (int)global::S.NewsEventType.NewsEventType_ReceiveGift:
-			return global::S.NewsEventType.NewsEventType_ReceiveGift;
+		case (int)global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED:
+			return global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED;
+		case (int)global::S.NewsEventType.WIN_SEASON:
+			return global::S.NewsEventType.WIN_SEASON;
 		}
 		source.ThrowEnumException(typeof(S.NewsEventType), num);
-		return global::S.NewsEventType.NewsEventType_WinSeason;
+		return global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED;
 	}
 	static void Write(S.NewsEventWinSeason obj, ProtoBuf.ProtoWriter dest){
 		if(obj.GetType() != typeof(S.NewsEventWinSeason)){
@@ -373,21 +373,21 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteInt32(val_daysDailyBonusCollected, dest);
 		}
 		S.BankSpecialOffers val_activeBankOffer = obj.activeBankOffer;
-		// None is the zero member and is omitted. The switch still rejects any out-of-range value
+		// FTUE_SO_ID_10000 is the zero member and is omitted. The switch still rejects any out-of-range value
 		// before a byte of payload is written, although the field header has already gone out.
-		if(val_activeBankOffer != global::S.BankSpecialOffers.None) {
+		if(val_activeBankOffer != global::S.BankSpecialOffers.FTUE_SO_ID_10000) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
 			switch((int)val_activeBankOffer){
-			case (int)global::S.BankSpecialOffers.None:
+			case (int)global::S.BankSpecialOffers.FTUE_SO_ID_10000:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case (int)global::S.BankSpecialOffers.Coins:
+			case (int)global::S.BankSpecialOffers.FTUE_SO_ID_11000:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case (int)global::S.BankSpecialOffers.Gold:
+			case (int)global::S.BankSpecialOffers.FTUE_SO_ID_16000:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case (int)global::S.BankSpecialOffers.Nitro:
+			case (int)global::S.BankSpecialOffers.FTUE_SO_ID_32000:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -414,9 +414,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 	/// created or passed in with, so loading into an existing Player overlays it.
 	/// </summary>
 	static S.Player Read(S.Player obj, ProtoBuf.ProtoReader source){
-		// This holds only the latest field-19 value. It starts as None, matching the writer that
-		// omits None.
-		S.BankSpecialOffers value = global::S.BankSpecialOffers.None;
+		// This holds only the latest field-19 value. It starts as FTUE_SO_ID_10000, matching the writer that
+		// omits FTUE_SO_ID_10000.
+		S.BankSpecialOffers value = global::S.BankSpecialOffers.FTUE_SO_ID_10000;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch(num){
@@ -543,10 +543,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 				// is assigned.
 				value = (S.BankSpecialOffers)source.ReadInt32();
 				switch((int)value){
-				case (int)global::S.BankSpecialOffers.None:
-				case (int)global::S.BankSpecialOffers.Coins:
-				case (int)global::S.BankSpecialOffers.Gold:
-				case (int)global::S.BankSpecialOffers.Nitro:
+				case (int)global::S.BankSpecialOffers.FTUE_SO_ID_10000:
+				case (int)global::S.BankSpecialOffers.FTUE_SO_ID_11000:
+				case (int)global::S.BankSpecialOffers.FTUE_SO_ID_16000:
+				case (int)global::S.BankSpecialOffers.FTUE_SO_ID_32000:
 					break;
 				default:
 					source.ThrowEnumException(typeof(S.BankSpecialOffers), (int)value);

@@ -1,5 +1,5 @@
 using System;
-using UserProfile;
+using S;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
@@ -9,13 +9,13 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// message or sub-item. The instance is created lazily on the first field, or after the loop if
 	/// no field arrived, so a null obj with an empty payload still returns a new object.
 	/// </summary>
-	private static global::UserProfile.RequestPlayerPositionInSeasonTop Read(global::UserProfile.RequestPlayerPositionInSeasonTop obj, ProtoReader source) {
+	private static global::S.RequestPlayerPositionInSeasonTop Read(global::S.RequestPlayerPositionInSeasonTop obj, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::UserProfile.RequestPlayerPositionInSeasonTop obj2 = new global::UserProfile.RequestPlayerPositionInSeasonTop();
+						global::S.RequestPlayerPositionInSeasonTop obj2 = new global::S.RequestPlayerPositionInSeasonTop();
 						// Registers the new instance with the reader before any field is assigned.
 						// Every creation point in these readers repeats this create-then-note
 						// pair.
@@ -30,7 +30,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::UserProfile.RequestPlayerPositionInSeasonTop obj2 = new global::UserProfile.RequestPlayerPositionInSeasonTop();
+						global::S.RequestPlayerPositionInSeasonTop obj2 = new global::S.RequestPlayerPositionInSeasonTop();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -40,7 +40,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 3: {
 					if (obj == null) {
-						global::UserProfile.RequestPlayerPositionInSeasonTop obj2 = new global::UserProfile.RequestPlayerPositionInSeasonTop();
+						global::S.RequestPlayerPositionInSeasonTop obj2 = new global::S.RequestPlayerPositionInSeasonTop();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -60,7 +60,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 			}
 			if (obj == null) {
-				global::UserProfile.RequestPlayerPositionInSeasonTop obj2 = new global::UserProfile.RequestPlayerPositionInSeasonTop();
+				global::S.RequestPlayerPositionInSeasonTop obj2 = new global::S.RequestPlayerPositionInSeasonTop();
 				ProtoBuf.ProtoReader.NoteObject(obj2, source);
 				obj = obj2;
 			}
@@ -69,7 +69,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::UserProfile.RequestPlayerPositionInSeasonTop obj2 = new global::UserProfile.RequestPlayerPositionInSeasonTop();
+			global::S.RequestPlayerPositionInSeasonTop obj2 = new global::S.RequestPlayerPositionInSeasonTop();
 			ProtoBuf.ProtoReader.NoteObject(obj2, source);
 			obj = obj2;
 		}
@@ -80,16 +80,16 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// Writes a RequestPlayerPositionInTrackTop. Only non-default values are emitted, so a false
 	/// flag, a null or empty name and a null list produce no bytes.
 	/// </summary>
-	private static void Write(global::UserProfile.RequestPlayerPositionInTrackTop obj, ProtoWriter dest) {
+	private static void Write(global::S.RequestPlayerPositionInTrackTop obj, ProtoWriter dest) {
 		// Only the exact type is accepted, because a subclass could carry fields this writer does
 		// not encode.
-		if ((object)obj.GetType() != typeof(global::UserProfile.RequestPlayerPositionInTrackTop)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.RequestPlayerPositionInTrackTop), obj.GetType());
+		if ((object)obj.GetType() != typeof(global::S.RequestPlayerPositionInTrackTop)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.RequestPlayerPositionInTrackTop), obj.GetType());
 		}
 		if (obj.onlyFriends) {
 			// Field 1 as a varint has the tag byte (1 << 3) | 0 = 0x08, so true is sent as the two
 			// bytes 0x08 0x01.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(obj.onlyFriends, dest);
 		}
 		string value = obj.trackName;
@@ -115,13 +115,13 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
-	private static global::UserProfile.RequestPlayerPositionInTrackTop Read(global::UserProfile.RequestPlayerPositionInTrackTop obj, ProtoReader source) {
+	private static global::S.RequestPlayerPositionInTrackTop Read(global::S.RequestPlayerPositionInTrackTop obj, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::UserProfile.RequestPlayerPositionInTrackTop obj2 = new global::UserProfile.RequestPlayerPositionInTrackTop();
+						global::S.RequestPlayerPositionInTrackTop obj2 = new global::S.RequestPlayerPositionInTrackTop();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -131,7 +131,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::UserProfile.RequestPlayerPositionInTrackTop obj2 = new global::UserProfile.RequestPlayerPositionInTrackTop();
+						global::S.RequestPlayerPositionInTrackTop obj2 = new global::S.RequestPlayerPositionInTrackTop();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -143,7 +143,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 3: {
 					if (obj == null) {
-						global::UserProfile.RequestPlayerPositionInTrackTop obj2 = new global::UserProfile.RequestPlayerPositionInTrackTop();
+						global::S.RequestPlayerPositionInTrackTop obj2 = new global::S.RequestPlayerPositionInTrackTop();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -160,14 +160,14 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 			}
 			if (obj == null) {
-				global::UserProfile.RequestPlayerPositionInTrackTop obj2 = new global::UserProfile.RequestPlayerPositionInTrackTop();
+				global::S.RequestPlayerPositionInTrackTop obj2 = new global::S.RequestPlayerPositionInTrackTop();
 				ProtoBuf.ProtoReader.NoteObject(obj2, source);
 				obj = obj2;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::UserProfile.RequestPlayerPositionInTrackTop obj2 = new global::UserProfile.RequestPlayerPositionInTrackTop();
+			global::S.RequestPlayerPositionInTrackTop obj2 = new global::S.RequestPlayerPositionInTrackTop();
 			ProtoBuf.ProtoReader.NoteObject(obj2, source);
 			obj = obj2;
 		}
@@ -178,22 +178,22 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// Writes a RequestTrackRecords. Zero row values, a false flag, a null list and a null or empty
 	/// track name are all skipped.
 	/// </summary>
-	private static void Write(global::UserProfile.RequestTrackRecords obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::UserProfile.RequestTrackRecords)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.RequestTrackRecords), obj.GetType());
+	private static void Write(global::S.RequestTrackRecords obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::S.RequestTrackRecords)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.RequestTrackRecords), obj.GetType());
 		}
 		// Row values are int32 varints. For example, 300 takes two bytes, but a negative value
 		// such as -1 is sign-extended to 64 bits and takes ten.
 		if (obj.firstRow != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.firstRow, dest);
 		}
 		if (obj.rowsCount != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.rowsCount, dest);
 		}
 		if (obj.onlyFriends) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(obj.onlyFriends, dest);
 		}
 		global::System.Collections.Generic.List<string> value = obj.friends;
@@ -214,13 +214,13 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
-	private static global::UserProfile.RequestTrackRecords Read(global::UserProfile.RequestTrackRecords obj, ProtoReader source) {
+	private static global::S.RequestTrackRecords Read(global::S.RequestTrackRecords obj, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+						global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -230,7 +230,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+						global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -240,7 +240,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 3: {
 					if (obj == null) {
-						global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+						global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -250,7 +250,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 4: {
 					if (obj == null) {
-						global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+						global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -269,7 +269,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 5: {
 					if (obj == null) {
-						global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+						global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -281,14 +281,14 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 			}
 			if (obj == null) {
-				global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+				global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
 				ProtoBuf.ProtoReader.NoteObject(obj2, source);
 				obj = obj2;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::UserProfile.RequestTrackRecords obj2 = new global::UserProfile.RequestTrackRecords();
+			global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
 			ProtoBuf.ProtoReader.NoteObject(obj2, source);
 			obj = obj2;
 		}
@@ -300,28 +300,28 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// underlying values. Any other value reaches ThrowEnumException instead of writing an
 	/// undefined code.
 	/// </summary>
-	private static void Write(global::UserProfile.ResponseCode value, ProtoWriter dest) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+	private static void Write(global::S.ResponseCode value, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value) {
-			case global::UserProfile.ResponseCode.RC_OK:
+			case global::S.ResponseCode.OK:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::UserProfile.ResponseCode.RC_REJECT:
+			case global::S.ResponseCode.INVALID_SIGNATURE:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::UserProfile.ResponseCode.RC_REJECT_SHUTTING_DOWN:
+			case global::S.ResponseCode.DATABASE_ERROR:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::UserProfile.ResponseCode.RC_REJECT_USER_EXIST:
+			case global::S.ResponseCode.USER_NOT_FOUND:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::UserProfile.ResponseCode.RC_REJECT_USER_NO_EXIST:
+			case global::S.ResponseCode.USER_IS_BANNED:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case global::UserProfile.ResponseCode.RC_REJECT_AUTHENTICATION_FAILED:
+			case global::S.ResponseCode.INVALID_SESSION_ID:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case global::UserProfile.ResponseCode.RC_REJECT_WRONG_VALUES:
+			case global::S.ResponseCode.USERNAME_NOT_FOUND:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
 			default:
@@ -334,30 +334,30 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// Reverse of the mapping above. An unrecognised wire integer throws rather than becoming an
 	/// undefined member.
 	/// </summary>
-	private static global::UserProfile.ResponseCode Read(global::UserProfile.ResponseCode value, ProtoReader source) {
+	private static global::S.ResponseCode Read(global::S.ResponseCode value, ProtoReader source) {
 		int num = source.ReadInt32();
 		switch (num) {
 			case 0:
-				return global::UserProfile.ResponseCode.RC_OK;
+				return global::S.ResponseCode.OK;
 			case 1:
-				return global::UserProfile.ResponseCode.RC_REJECT;
+				return global::S.ResponseCode.INVALID_SIGNATURE;
 			case 2:
-				return global::UserProfile.ResponseCode.RC_REJECT_SHUTTING_DOWN;
+				return global::S.ResponseCode.DATABASE_ERROR;
 			case 3:
-				return global::UserProfile.ResponseCode.RC_REJECT_USER_EXIST;
+				return global::S.ResponseCode.USER_NOT_FOUND;
 			case 4:
-				return global::UserProfile.ResponseCode.RC_REJECT_USER_NO_EXIST;
+				return global::S.ResponseCode.USER_IS_BANNED;
 			case 5:
-				return global::UserProfile.ResponseCode.RC_REJECT_AUTHENTICATION_FAILED;
+				return global::S.ResponseCode.INVALID_SESSION_ID;
 			case 6:
-				return global::UserProfile.ResponseCode.RC_REJECT_WRONG_VALUES;
+				return global::S.ResponseCode.USERNAME_NOT_FOUND;
 			default:
-				source.ThrowEnumException(typeof(global::UserProfile.ResponseCode), num);
+				source.ThrowEnumException(typeof(global::S.ResponseCode), num);
 				break;
 		}
 		// Reached only if ThrowEnumException returns. It is needed because every path of a
 		// non-void method must return a value.
-		global::UserProfile.ResponseCode result = default(global::UserProfile.ResponseCode);
+		global::S.ResponseCode result = default(global::S.ResponseCode);
 		return result;
 	}
 
@@ -365,11 +365,11 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// Writes a ResponseExpTop as one field 1 sub-message per row. A null list writes only the
 	/// extension data.
 	/// </summary>
-	private static void Write(global::UserProfile.ResponseExpTop obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::UserProfile.ResponseExpTop)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.ResponseExpTop), obj.GetType());
+	private static void Write(global::S.ResponseExpTop obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::S.ResponseExpTop)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.ResponseExpTop), obj.GetType());
 		}
-		global::System.Collections.Generic.List<global::UserProfile.ResponseExpTopRow> value = obj.rows;
+		global::System.Collections.Generic.List<global::S.ResponseExpTopRow> value = obj.rows;
 		if (value != null) {
 			int i = 0;
 			int count = value.Count;
@@ -386,13 +386,13 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
-	private static global::UserProfile.ResponseExpTop Read(global::UserProfile.ResponseExpTop obj, ProtoReader source) {
+	private static global::S.ResponseExpTop Read(global::S.ResponseExpTop obj, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			// Field 1 is the only known field here. Any other number is stored as extension data.
 			if (num != 1) {
 				if (obj == null) {
-					global::UserProfile.ResponseExpTop obj2 = new global::UserProfile.ResponseExpTop();
+					global::S.ResponseExpTop obj2 = new global::S.ResponseExpTop();
 					ProtoBuf.ProtoReader.NoteObject(obj2, source);
 					obj = obj2;
 				}
@@ -400,27 +400,27 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				continue;
 			}
 			if (obj == null) {
-				global::UserProfile.ResponseExpTop obj2 = new global::UserProfile.ResponseExpTop();
+				global::S.ResponseExpTop obj2 = new global::S.ResponseExpTop();
 				ProtoBuf.ProtoReader.NoteObject(obj2, source);
 				obj = obj2;
 			}
-			global::System.Collections.Generic.List<global::UserProfile.ResponseExpTopRow> value = obj.rows;
+			global::System.Collections.Generic.List<global::S.ResponseExpTopRow> value = obj.rows;
 			if (value == null) {
-				value = new global::System.Collections.Generic.List<global::UserProfile.ResponseExpTopRow>();
+				value = new global::System.Collections.Generic.List<global::S.ResponseExpTopRow>();
 			}
 			int fieldNumber = source.FieldNumber;
 			do {
 				SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				// Passing null makes each row a fresh instance rather than a merge into an earlier
 				// row.
-				global::UserProfile.ResponseExpTopRow row = Read((global::UserProfile.ResponseExpTopRow)null, source);
+				global::S.ResponseExpTopRow row = Read((global::S.ResponseExpTopRow)null, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				value.Add(row);
 			}
 			while (source.TryReadFieldHeader(fieldNumber));
 		}
 		if (obj == null) {
-			global::UserProfile.ResponseExpTop obj2 = new global::UserProfile.ResponseExpTop();
+			global::S.ResponseExpTop obj2 = new global::S.ResponseExpTop();
 			ProtoBuf.ProtoReader.NoteObject(obj2, source);
 			obj = obj2;
 		}
@@ -431,9 +431,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// Writes one leaderboard row. Every numeric field is skipped when zero, so a row with only a
 	/// player id costs just the id's bytes.
 	/// </summary>
-	private static void Write(global::UserProfile.ResponseExpTopRow obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::UserProfile.ResponseExpTopRow)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.ResponseExpTopRow), obj.GetType());
+	private static void Write(global::S.ResponseExpTopRow obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::S.ResponseExpTopRow)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.ResponseExpTopRow), obj.GetType());
 		}
 		string value = obj.playerId;
 		if (value != null && !(value == "")) {
@@ -441,23 +441,23 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			ProtoWriter.WriteString(value, dest);
 		}
 		if (obj.car != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.car, dest);
 		}
 		if (obj.exp != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.exp, dest);
 		}
 		if (obj.level != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.level, dest);
 		}
 		if (obj.ingame != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.ingame, dest);
 		}
 		if (obj.real != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.real, dest);
 		}
 		// Compared as a float, -0f equals 0f and is omitted. NaN is not equal to 0, so it is
@@ -467,19 +467,19 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			ProtoWriter.WriteSingle(obj.time, dest);
 		}
 		if (obj.rank != 0) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.rank, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
-	private static global::UserProfile.ResponseExpTopRow Read(global::UserProfile.ResponseExpTopRow obj, ProtoReader source) {
+	private static global::S.ResponseExpTopRow Read(global::S.ResponseExpTopRow obj, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -491,7 +491,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -501,7 +501,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 3: {
 					if (obj == null) {
-						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -511,7 +511,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 4: {
 					if (obj == null) {
-						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -521,7 +521,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 5: {
 					if (obj == null) {
-						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -531,7 +531,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 6: {
 					if (obj == null) {
-						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -541,7 +541,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 7: {
 					if (obj == null) {
-						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -551,7 +551,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 8: {
 					if (obj == null) {
-						global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -561,49 +561,49 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 			}
 			if (obj == null) {
-				global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+				global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
 				ProtoBuf.ProtoReader.NoteObject(obj2, source);
 				obj = obj2;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::UserProfile.ResponseExpTopRow obj2 = new global::UserProfile.ResponseExpTopRow();
+			global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
 			ProtoBuf.ProtoReader.NoteObject(obj2, source);
 			obj = obj2;
 		}
 		return obj;
 	}
 
-	private static void Write(global::UserProfile.ResponseHeader obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::UserProfile.ResponseHeader)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.ResponseHeader), obj.GetType());
+	private static void Write(global::S.ResponseHeader obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::S.ResponseHeader)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.ResponseHeader), obj.GetType());
 		}
-		global::UserProfile.ResponseCode responseCode = obj.responseCode;
+		global::S.ResponseCode responseCode = obj.responseCode;
 		// The enum's default value is not written. A reader that sees no field 1 leaves
 		// responseCode at its default.
 		if (responseCode != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (responseCode) {
-				case global::UserProfile.ResponseCode.RC_OK:
+				case global::S.ResponseCode.OK:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::UserProfile.ResponseCode.RC_REJECT:
+				case global::S.ResponseCode.INVALID_SIGNATURE:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::UserProfile.ResponseCode.RC_REJECT_SHUTTING_DOWN:
+				case global::S.ResponseCode.DATABASE_ERROR:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case global::UserProfile.ResponseCode.RC_REJECT_USER_EXIST:
+				case global::S.ResponseCode.USER_NOT_FOUND:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case global::UserProfile.ResponseCode.RC_REJECT_USER_NO_EXIST:
+				case global::S.ResponseCode.USER_IS_BANNED:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case global::UserProfile.ResponseCode.RC_REJECT_AUTHENTICATION_FAILED:
+				case global::S.ResponseCode.INVALID_SESSION_ID:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
-				case global::UserProfile.ResponseCode.RC_REJECT_WRONG_VALUES:
+				case global::S.ResponseCode.USERNAME_NOT_FOUND:
 					ProtoWriter.WriteInt32(6, dest);
 					break;
 				default:
@@ -619,32 +619,32 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		// The timestamp is an int64 varint, and zero is treated as absent.
 		long value2 = obj.timestamp;
 		if (value2 != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(value2, dest);
 		}
 		int value3 = obj.buildVersion;
 		if (value3 != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value3, dest);
 		}
 		int value4 = obj.sessionId;
 		if (value4 != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value4, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
-	private static global::UserProfile.ResponseHeader Read(global::UserProfile.ResponseHeader obj, ProtoReader source) {
+	private static global::S.ResponseHeader Read(global::S.ResponseHeader obj, ProtoReader source) {
 		// Declared outside the loop so that each field 1 occurrence can overwrite it before it is
 		// stored. The last occurrence wins.
-		global::UserProfile.ResponseCode responseCode = default(global::UserProfile.ResponseCode);
+		global::S.ResponseCode responseCode = default(global::S.ResponseCode);
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+						global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -653,28 +653,28 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					int code = source.ReadInt32();
 					switch (code) {
 						case 0:
-							responseCode = global::UserProfile.ResponseCode.RC_OK;
+							responseCode = global::S.ResponseCode.OK;
 							break;
 						case 1:
-							responseCode = global::UserProfile.ResponseCode.RC_REJECT;
+							responseCode = global::S.ResponseCode.INVALID_SIGNATURE;
 							break;
 						case 2:
-							responseCode = global::UserProfile.ResponseCode.RC_REJECT_SHUTTING_DOWN;
+							responseCode = global::S.ResponseCode.DATABASE_ERROR;
 							break;
 						case 3:
-							responseCode = global::UserProfile.ResponseCode.RC_REJECT_USER_EXIST;
+							responseCode = global::S.ResponseCode.USER_NOT_FOUND;
 							break;
 						case 4:
-							responseCode = global::UserProfile.ResponseCode.RC_REJECT_USER_NO_EXIST;
+							responseCode = global::S.ResponseCode.USER_IS_BANNED;
 							break;
 						case 5:
-							responseCode = global::UserProfile.ResponseCode.RC_REJECT_AUTHENTICATION_FAILED;
+							responseCode = global::S.ResponseCode.INVALID_SESSION_ID;
 							break;
 						case 6:
-							responseCode = global::UserProfile.ResponseCode.RC_REJECT_WRONG_VALUES;
+							responseCode = global::S.ResponseCode.USERNAME_NOT_FOUND;
 							break;
 						default:
-							source.ThrowEnumException(typeof(global::UserProfile.ResponseCode), code);
+							source.ThrowEnumException(typeof(global::S.ResponseCode), code);
 							break;
 					}
 					obj.responseCode = responseCode;
@@ -682,7 +682,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+						global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -694,7 +694,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 3: {
 					if (obj == null) {
-						global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+						global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -704,7 +704,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 4: {
 					if (obj == null) {
-						global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+						global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -714,7 +714,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 5: {
 					if (obj == null) {
-						global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+						global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
@@ -724,14 +724,14 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 			}
 			if (obj == null) {
-				global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+				global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
 				ProtoBuf.ProtoReader.NoteObject(obj2, source);
 				obj = obj2;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::UserProfile.ResponseHeader obj2 = new global::UserProfile.ResponseHeader();
+			global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
 			ProtoBuf.ProtoReader.NoteObject(obj2, source);
 			obj = obj2;
 		}
@@ -742,11 +742,11 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// Writes a SampleData. A null position or rotation is omitted, and a reader then leaves that
 	/// property as it was.
 	/// </summary>
-	private static void Write(global::UserProfile.SampleData obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::UserProfile.SampleData)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.SampleData), obj.GetType());
+	private static void Write(global::S.SampleData obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::S.SampleData)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.SampleData), obj.GetType());
 		}
-		global::UserProfile.Vector3 position = obj.position;
+		global::S.Vector3 position = obj.position;
 		if (position != null) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			// Position and rotation are nested length-delimited messages, which is why the header
@@ -755,7 +755,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			Write(position, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
-		global::UserProfile.Quaternion rotation = obj.rotation;
+		global::S.Quaternion rotation = obj.rotation;
 		if (rotation != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			SubItemToken token2 = ProtoWriter.StartSubItem(rotation, dest);
@@ -765,23 +765,23 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
-	private static global::UserProfile.SampleData Read(global::UserProfile.SampleData obj, ProtoReader source) {
+	private static global::S.SampleData Read(global::S.SampleData obj, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::UserProfile.SampleData obj2 = new global::UserProfile.SampleData();
+						global::S.SampleData obj2 = new global::S.SampleData();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
-					global::UserProfile.Vector3 value = obj.position;
+					global::S.Vector3 value = obj.position;
 					// The current value is handed to the nested reader. The result replaces the
 					// property only when it is non-null.
 					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					global::UserProfile.Vector3 vector = Read(value, source);
+					global::S.Vector3 vector = Read(value, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					global::UserProfile.Vector3 vector2 = vector;
+					global::S.Vector3 vector2 = vector;
 					if (vector2 != null) {
 						obj.position = vector2;
 					}
@@ -789,15 +789,15 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::UserProfile.SampleData obj2 = new global::UserProfile.SampleData();
+						global::S.SampleData obj2 = new global::S.SampleData();
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = obj2;
 					}
-					global::UserProfile.Quaternion value2 = obj.rotation;
+					global::S.Quaternion value2 = obj.rotation;
 					SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-					global::UserProfile.Quaternion quaternion = Read(value2, source);
+					global::S.Quaternion quaternion = Read(value2, source);
 					ProtoBuf.ProtoReader.EndSubItem(token2, source);
-					global::UserProfile.Quaternion quaternion2 = quaternion;
+					global::S.Quaternion quaternion2 = quaternion;
 					if (quaternion2 != null) {
 						obj.rotation = quaternion2;
 					}
@@ -805,14 +805,14 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 			}
 			if (obj == null) {
-				global::UserProfile.SampleData obj2 = new global::UserProfile.SampleData();
+				global::S.SampleData obj2 = new global::S.SampleData();
 				ProtoBuf.ProtoReader.NoteObject(obj2, source);
 				obj = obj2;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::UserProfile.SampleData obj2 = new global::UserProfile.SampleData();
+			global::S.SampleData obj2 = new global::S.SampleData();
 			ProtoBuf.ProtoReader.NoteObject(obj2, source);
 			obj = obj2;
 		}
@@ -822,11 +822,11 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// <summary>
 	/// Samples are written under field number 3. This message writes no fields 1 or 2.
 	/// </summary>
-	private static void Write(global::UserProfile.SampleDataContainer obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::UserProfile.SampleDataContainer)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.SampleDataContainer), obj.GetType());
+	private static void Write(global::S.SampleDataContainer obj, ProtoWriter dest) {
+		if ((object)obj.GetType() != typeof(global::S.SampleDataContainer)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.SampleDataContainer), obj.GetType());
 		}
-		global::System.Collections.Generic.List<global::UserProfile.SampleData> value = obj.samples;
+		global::System.Collections.Generic.List<global::S.SampleData> value = obj.samples;
 		if (value != null) {
 			int i = 0;
 			int count = value.Count;
@@ -841,14 +841,14 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
-	private static global::UserProfile.SampleDataContainer Read(global::UserProfile.SampleDataContainer obj, ProtoReader source) {
+	private static global::S.SampleDataContainer Read(global::S.SampleDataContainer obj, ProtoReader source) {
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
 			// Only field 3 is known. Any other number, including 1 and 2, is kept as extension
 			// data.
 			if (num != 3) {
 				if (obj == null) {
-					global::UserProfile.SampleDataContainer obj2 = new global::UserProfile.SampleDataContainer();
+					global::S.SampleDataContainer obj2 = new global::S.SampleDataContainer();
 					ProtoBuf.ProtoReader.NoteObject(obj2, source);
 					obj = obj2;
 				}
@@ -856,27 +856,27 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				continue;
 			}
 			if (obj == null) {
-				global::UserProfile.SampleDataContainer obj2 = new global::UserProfile.SampleDataContainer();
+				global::S.SampleDataContainer obj2 = new global::S.SampleDataContainer();
 				ProtoBuf.ProtoReader.NoteObject(obj2, source);
 				obj = obj2;
 			}
-			global::System.Collections.Generic.List<global::UserProfile.SampleData> value = obj.samples;
+			global::System.Collections.Generic.List<global::S.SampleData> value = obj.samples;
 			if (value == null) {
-				value = new global::System.Collections.Generic.List<global::UserProfile.SampleData>();
+				value = new global::System.Collections.Generic.List<global::S.SampleData>();
 			}
 			int fieldNumber = source.FieldNumber;
 			do {
 				SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				// Each sample starts from null, so it is a new instance rather than a merge into
 				// an earlier one.
-				global::UserProfile.SampleData sample = Read((global::UserProfile.SampleData)null, source);
+				global::S.SampleData sample = Read((global::S.SampleData)null, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				value.Add(sample);
 			}
 			while (source.TryReadFieldHeader(fieldNumber));
 		}
 		if (obj == null) {
-			global::UserProfile.SampleDataContainer obj2 = new global::UserProfile.SampleDataContainer();
+			global::S.SampleDataContainer obj2 = new global::S.SampleDataContainer();
 			ProtoBuf.ProtoReader.NoteObject(obj2, source);
 			obj = obj2;
 		}

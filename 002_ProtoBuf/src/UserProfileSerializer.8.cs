@@ -1,4 +1,4 @@
-using UserProfile;
+using S;
 using ProtoBuf;
 using ProtoBuf.Serializers;
 using ProtoBuf.Meta;
@@ -6,24 +6,24 @@ using ProtoBuf.Meta;
 public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 {
 
-    private static void Write(global::UserProfile.TuningElementData obj, ProtoWriter writer)
+    private static void Write(global::S.TuningElementData obj, ProtoWriter writer)
     {
         // Subclasses are rejected, since their extra fields would be dropped.
-        if (obj.GetType() != typeof(global::UserProfile.TuningElementData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UserProfile.TuningElementData), obj.GetType());
+        if (obj.GetType() != typeof(global::S.TuningElementData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.TuningElementData), obj.GetType());
         int num;
-        UserProfile.TuningCat num2;
+        S.TuningCat num2;
         long num3;
         long num4;
         num = obj.level;
         // Zero is omitted; readers get the default 0.
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         num2 = obj.category;
         if (num2 != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
-            UserProfile.TuningCat v = num2;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            S.TuningCat v = num2;
             int categoryValue = (int)v;
             // Values outside 0 to 221, such as a cast unlisted int, throw rather than being
             // written.
@@ -35,12 +35,12 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         }
         num3 = obj.deliverTimeStamp;
         if (num3 != 0L) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num3, writer);
         }
         num4 = obj.expendTimeStamp;
         if (num4 != 0L) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num4, writer);
         }
         // Unknown fields kept from reading are re-emitted after the known ones.

@@ -5,8 +5,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using pb = global::ProtoBuf;
 using pbm = global::ProtoBuf.Meta;
-namespace S
-{
     public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -79,7 +77,7 @@ namespace S
         /// The cast assumes value has exactly the type mapped to that key. A mismatched object
         /// throws InvalidCastException.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoWriter dest)
         {
             // A key outside 0 to 50 matches no case, so nothing is written and no error is raised.
             switch(key)
@@ -250,7 +248,7 @@ namespace S
         /// The caller must use the returned object, because types handled through the _N helpers
         /// come back as a new boxed value rather than being changed in place.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoReader source)
         {
             // Keys for types that are unboxed (1, 2, 5, 6, 9, 13, 15, 17, 32 and 44) go through
             // the _N helpers. A direct cast of a null object to those types would throw
@@ -463,5 +461,4 @@ namespace S
             return Read((S.TuningCat)value, source);
         }
     }
-}
 #pragma warning restore 162

@@ -566,7 +566,7 @@ namespace S
     }		
     
     [global::ProtoBuf.ProtoContract(Name="BanData")]
-    public class BanData : global::ProtoBuf.IExtensible
+    public class BanData : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="banType")]
         public BanType banType { get; set; }
@@ -576,10 +576,6 @@ namespace S
         public long startTimestamp { get; set; }
         [global::ProtoBuf.ProtoMember(4, Name="endTimestamp")]
         public long endTimestamp { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="BanType")]
@@ -605,7 +601,7 @@ namespace S
     }
 
     [global::ProtoBuf.ProtoContract(Name="CampaignRaceState")]
-    public class CampaignRaceState : global::ProtoBuf.IExtensible
+    public class CampaignRaceState : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="stars")]
         public int stars { get; set; }
@@ -613,14 +609,10 @@ namespace S
         public bool isNew { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="id")]
         public int id { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="Car")]
-    public class Car : global::ProtoBuf.IExtensible
+    public class Car : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(5, Name="ownedParts")]
         public global::System.Collections.Generic.List<TuningElementData> ownedParts { get; } = new global::System.Collections.Generic.List<TuningElementData>();
@@ -644,10 +636,6 @@ namespace S
         public float damageBeforeRepairStart { get; set; }
         [global::ProtoBuf.ProtoMember(18, Name="isXpBonusActive")]
         public bool isXpBonusActive { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="CarClass")]
@@ -729,7 +717,7 @@ namespace S
     }
 
     [global::ProtoBuf.ProtoContract(Name="DecalData")]
-    public class DecalData : global::ProtoBuf.IExtensible
+    public class DecalData : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="id")]
         public int id { get; set; }
@@ -740,23 +728,15 @@ namespace S
         public Vector2 offset { get; set; }
         [global::ProtoBuf.ProtoMember(4, Name="size")]
         public Vector2 size { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="DecalElementData")]
-    public class DecalElementData : global::ProtoBuf.IExtensible
+    public class DecalElementData : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="tuningData")]
         public TuningElementData tuningData { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="decalData")]
         public DecalData decalData { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="DecalType")]
@@ -777,27 +757,19 @@ namespace S
     }
 
     [global::ProtoBuf.ProtoContract(Name="EmptyResponse")]
-    public class EmptyResponse : global::ProtoBuf.IExtensible
+    public class EmptyResponse : global::ProtoBuf.Extensible
     {
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="GetExpInSeason")]
-    public class GetExpInSeason : global::ProtoBuf.IExtensible
+    public class GetExpInSeason : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="season")]
         public int season { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="Header")]
-    public class Header : global::ProtoBuf.IExtensible
+    public class Header : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoContract(Name="NetworkType")]
         public enum NetworkType
@@ -824,14 +796,10 @@ namespace S
         public NetworkType networkType { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="sessionId")]
         public int sessionId { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="NewsEvent")]
-    public class NewsEvent : global::ProtoBuf.IExtensible
+    public class NewsEvent : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="type")]
         public NewsEventType type { get; set; }
@@ -841,10 +809,6 @@ namespace S
         public NewsEventWinSeason winSeasonEvent { get; set; }
         [global::ProtoBuf.ProtoMember(4, Name="giftEvent")]
         public NewsEventReceiveGift giftEvent { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="NewsEventGiftType")]
@@ -861,33 +825,25 @@ namespace S
     }
 
     [global::ProtoBuf.ProtoContract(Name="NewsEventReceiveGift")]
-    public class NewsEventReceiveGift : global::ProtoBuf.IExtensible
+    public class NewsEventReceiveGift : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="type")]
         public NewsEventGiftType type { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="amount")]
         public int amount { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="NewsEventWinSeason")]
-    public class NewsEventWinSeason : global::ProtoBuf.IExtensible
+    public class NewsEventWinSeason : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="place")]
         public int place { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="revenueReceived")]
         public bool revenueReceived { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="Player")]
-    public class Player : global::ProtoBuf.IExtensible
+    public class Player : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="ingame")]
         public int ingame { get; set; }
@@ -932,14 +888,10 @@ namespace S
         public long bankSpecialOfferTimeStamp { get; set; }
         [global::ProtoBuf.ProtoMember(21, Name="nitroAmount")]
         public SecuredInt nitroAmount { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="PvpRemotePlayer")]
-    public class PvpRemotePlayer : global::ProtoBuf.IExtensible
+    public class PvpRemotePlayer : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="car")]
         public Car car { get; set; }
@@ -953,14 +905,10 @@ namespace S
         public float catchUpSpeedUp { get; set; }
         [global::ProtoBuf.ProtoMember(6, Name="catchUpSlowDown")]
         public float catchUpSlowDown { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="Quaternion")]
-    public class Quaternion : global::ProtoBuf.IExtensible
+    public class Quaternion : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="x")]
         public float x { get; set; }
@@ -970,38 +918,26 @@ namespace S
         public float z { get; set; }
         [global::ProtoBuf.ProtoMember(4, Name="w")]
         public float w { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="RaceState")]
-    public class RaceState : global::ProtoBuf.IExtensible
+    public class RaceState : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="raceId")]
         public int raceId { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="voters")]
         public global::System.Collections.Generic.List<int> voters { get; } = new global::System.Collections.Generic.List<int>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="RaceStateList")]
-    public class RaceStateList : global::ProtoBuf.IExtensible
+    public class RaceStateList : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="races")]
         public global::System.Collections.Generic.List<RaceState> races { get; } = new global::System.Collections.Generic.List<RaceState>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="RaceTime")]
-    public class RaceTime : global::ProtoBuf.IExtensible
+    public class RaceTime : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="trackName")]
         public string trackName { get; set; }
@@ -1009,14 +945,10 @@ namespace S
         public int totalTime { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="raceCount")]
         public int raceCount { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="ReplayRequest")]
-    public class ReplayRequest : global::ProtoBuf.IExtensible
+    public class ReplayRequest : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="trackName")]
         public string trackName { get; set; }
@@ -1030,25 +962,17 @@ namespace S
         public int resultsCounter { get; set; }
         [global::ProtoBuf.ProtoMember(7, Name="friends")]
         public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="ReplayResponse")]
-    public class ReplayResponse : global::ProtoBuf.IExtensible
+    public class ReplayResponse : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="tracks")]
         public global::System.Collections.Generic.List<TrackData> tracks { get; } = new global::System.Collections.Generic.List<TrackData>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="RequestExpTop")]
-    public class RequestExpTop : global::ProtoBuf.IExtensible
+    public class RequestExpTop : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="firstRow")]
         public int firstRow { get; set; }
@@ -1062,27 +986,19 @@ namespace S
         public bool onlySeason { get; set; }
         [global::ProtoBuf.ProtoMember(6, Name="season")]
         public int season { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="RequestPlayerPositionInAllTimeTop")]
-    public class RequestPlayerPositionInAllTimeTop : global::ProtoBuf.IExtensible
+    public class RequestPlayerPositionInAllTimeTop : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="onlyFriends")]
         public bool onlyFriends { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="friends")]
         public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="RequestPlayerPositionInSeasonTop")]
-    public class RequestPlayerPositionInSeasonTop : global::ProtoBuf.IExtensible
+    public class RequestPlayerPositionInSeasonTop : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="onlyFriends")]
         public bool onlyFriends { get; set; }
@@ -1090,14 +1006,10 @@ namespace S
         public int season { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="friends")]
         public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="RequestPlayerPositionInTrackTop")]
-    public class RequestPlayerPositionInTrackTop : global::ProtoBuf.IExtensible
+    public class RequestPlayerPositionInTrackTop : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="onlyFriends")]
         public bool onlyFriends { get; set; }
@@ -1105,14 +1017,10 @@ namespace S
         public string trackName { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="friends")]
         public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="RequestTrackRecords")]
-    public class RequestTrackRecords : global::ProtoBuf.IExtensible
+    public class RequestTrackRecords : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="firstRow")]
         public int firstRow { get; set; }
@@ -1124,25 +1032,17 @@ namespace S
         public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
         [global::ProtoBuf.ProtoMember(5, Name="trackName")]
         public string trackName { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="ResponseExpTop")]
-    public class ResponseExpTop : global::ProtoBuf.IExtensible
+    public class ResponseExpTop : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="rows")]
         public global::System.Collections.Generic.List<ResponseExpTopRow> rows { get; } = new global::System.Collections.Generic.List<ResponseExpTopRow>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="ResponseExpTopRow")]
-    public class ResponseExpTopRow : global::ProtoBuf.IExtensible
+    public class ResponseExpTopRow : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="playerId")]
         public string playerId { get; set; }
@@ -1160,14 +1060,10 @@ namespace S
         public float time { get; set; }
         [global::ProtoBuf.ProtoMember(8, Name="rank")]
         public int rank { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="ResponseHeader")]
-    public class ResponseHeader : global::ProtoBuf.IExtensible
+    public class ResponseHeader : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="responseCode")]
         public ResponseCode responseCode { get; set; }
@@ -1179,88 +1075,60 @@ namespace S
         public int buildVersion { get; set; }
         [global::ProtoBuf.ProtoMember(5, Name="sessionId")]
         public int sessionId { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="SampleData")]
-    public class SampleData : global::ProtoBuf.IExtensible
+    public class SampleData : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="position")]
         public Vector3 position { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="rotation")]
         public Quaternion rotation { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="SampleDataContainer")]
-    public class SampleDataContainer : global::ProtoBuf.IExtensible
+    public class SampleDataContainer : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(3, Name="samples")]
         public global::System.Collections.Generic.List<SampleData> samples { get; } = new global::System.Collections.Generic.List<SampleData>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="SaveUserData")]
-    public class SaveUserData : global::ProtoBuf.IExtensible
+    public class SaveUserData : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(2, Name="userProfile")]
         public UserProfile userProfile { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="SecuredInt")]
-    public class SecuredInt : global::ProtoBuf.IExtensible
+    public class SecuredInt : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="sVal")]
         public int sVal { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="sKey")]
         public int sKey { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="SetExpInSeason")]
-    public class SetExpInSeason : global::ProtoBuf.IExtensible
+    public class SetExpInSeason : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="exp")]
         public int exp { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="season")]
         public int season { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="SetTrackRecord")]
-    public class SetTrackRecord : global::ProtoBuf.IExtensible
+    public class SetTrackRecord : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="trackName")]
         public string trackName { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="time")]
         public float time { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="Token")]
-    public class Token : global::ProtoBuf.IExtensible
+    public class Token : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="bronze")]
         public int bronze { get; set; }
@@ -1268,14 +1136,10 @@ namespace S
         public int silver { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="gold")]
         public int gold { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="TrackData")]
-    public class TrackData : global::ProtoBuf.IExtensible
+    public class TrackData : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="totalTime")]
         public int totalTime { get; set; }
@@ -1293,14 +1157,10 @@ namespace S
         public int laps { get; set; }
         [global::ProtoBuf.ProtoMember(8, Name="car")]
         public Car car { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="TuningElementData")]
-    public class TuningElementData : global::ProtoBuf.IExtensible
+    public class TuningElementData : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="level")]
         public int level { get; set; }
@@ -1310,14 +1170,10 @@ namespace S
         public long deliverTimeStamp { get; set; }
         [global::ProtoBuf.ProtoMember(4, Name="expendTimeStamp")]
         public long expendTimeStamp { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="UserProfile")]
-    public class UserProfile : global::ProtoBuf.IExtensible
+    public class UserProfile : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(3, Name="activeCar")]
         public CarModel activeCar { get; set; }
@@ -1347,51 +1203,35 @@ namespace S
         public global::System.Collections.Generic.List<CampaignRaceState> campaign { get; } = new global::System.Collections.Generic.List<CampaignRaceState>();
         [global::ProtoBuf.ProtoMember(17, Name="isDonater")]
         public bool isDonater { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="UsersNameDataRequest")]
-    public class UsersNameDataRequest : global::ProtoBuf.IExtensible
+    public class UsersNameDataRequest : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="uids")]
         public global::System.Collections.Generic.List<string> uids { get; } = new global::System.Collections.Generic.List<string>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="UsersNameDataResponse")]
-    public class UsersNameDataResponse : global::ProtoBuf.IExtensible
+    public class UsersNameDataResponse : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="usersName")]
         public global::System.Collections.Generic.List<string> usersName { get; } = new global::System.Collections.Generic.List<string>();
         [global::ProtoBuf.ProtoMember(2, Name="uids")]
         public global::System.Collections.Generic.List<string> uids { get; } = new global::System.Collections.Generic.List<string>();
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="Vector2")]
-    public class Vector2 : global::ProtoBuf.IExtensible
+    public class Vector2 : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="x")]
         public float x { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="y")]
         public float y { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::ProtoBuf.ProtoContract(Name="Vector3")]
-    public class Vector3 : global::ProtoBuf.IExtensible
+    public class Vector3 : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="x")]
         public float x { get; set; }
@@ -1399,9 +1239,5 @@ namespace S
         public float y { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="z")]
         public float z { get; set; }
-
-        private global::ProtoBuf.IExtension extensionObject;
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 }

@@ -7,6 +7,7 @@ public class JobTests
     public void SessionEnvelopeAndReplies()
     {
         Wire.RoundTrip(new Header { userId = "user-1", networkType = Header.NetworkType.PS4_TEST_SERVER, sessionId = 42 });
+        Wire.RoundTrip(new Header { userId = "", sessionId = 7 });
         Wire.RoundTrip(new ResponseHeader { responseCode = ResponseCode.USER_IS_BANNED, responseMessage = "banned", timestamp = 1L << 40, buildVersion = 311, sessionId = 42 });
         Wire.RoundTrip(new Token { bronze = 1, silver = 2, gold = 3 });
         Assert.Empty(Wire.Write(new EmptyResponse()));

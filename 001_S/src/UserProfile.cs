@@ -571,7 +571,8 @@ namespace S
         [global::ProtoBuf.ProtoMember(1, Name="banType")]
         public BanType banType { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="reason")]
-        public string reason { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string reason { get; set; } = "";
         [global::ProtoBuf.ProtoMember(3, Name="startTimestamp")]
         public long startTimestamp { get; set; }
         [global::ProtoBuf.ProtoMember(4, Name="endTimestamp")]
@@ -791,7 +792,8 @@ namespace S
         }
 
         [global::ProtoBuf.ProtoMember(1, Name="userId")]
-        public string userId { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userId { get; set; } = "";
         [global::ProtoBuf.ProtoMember(2, Name="networkType")]
         public NetworkType networkType { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="sessionId")]
@@ -896,7 +898,8 @@ namespace S
         [global::ProtoBuf.ProtoMember(1, Name="car")]
         public Car car { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="name")]
-        public string name { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name { get; set; } = "";
         [global::ProtoBuf.ProtoMember(3, Name="isBot")]
         public bool isBot { get; set; }
         [global::ProtoBuf.ProtoMember(4, Name="nitroCharges")]
@@ -940,7 +943,8 @@ namespace S
     public class RaceTime : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="trackName")]
-        public string trackName { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string trackName { get; set; } = "";
         [global::ProtoBuf.ProtoMember(2, Name="totalTime")]
         public int totalTime { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="raceCount")]
@@ -951,7 +955,8 @@ namespace S
     public class ReplayRequest : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="trackName")]
-        public string trackName { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string trackName { get; set; } = "";
         [global::ProtoBuf.ProtoMember(2, Name="laps")]
         public int laps { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="timeMin")]
@@ -1014,7 +1019,8 @@ namespace S
         [global::ProtoBuf.ProtoMember(1, Name="onlyFriends")]
         public bool onlyFriends { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="trackName")]
-        public string trackName { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string trackName { get; set; } = "";
         [global::ProtoBuf.ProtoMember(3, Name="friends")]
         public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
     }
@@ -1031,7 +1037,8 @@ namespace S
         [global::ProtoBuf.ProtoMember(4, Name="friends")]
         public global::System.Collections.Generic.List<string> friends { get; } = new global::System.Collections.Generic.List<string>();
         [global::ProtoBuf.ProtoMember(5, Name="trackName")]
-        public string trackName { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string trackName { get; set; } = "";
     }
 
     [global::ProtoBuf.ProtoContract(Name="ResponseExpTop")]
@@ -1045,7 +1052,8 @@ namespace S
     public class ResponseExpTopRow : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="playerId")]
-        public string playerId { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string playerId { get; set; } = "";
         [global::ProtoBuf.ProtoMember(2, Name="car")]
         public int car { get; set; }
         [global::ProtoBuf.ProtoMember(3, Name="exp")]
@@ -1068,7 +1076,8 @@ namespace S
         [global::ProtoBuf.ProtoMember(1, Name="responseCode")]
         public ResponseCode responseCode { get; set; }
         [global::ProtoBuf.ProtoMember(2, Name="responseMessage")]
-        public string responseMessage { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string responseMessage { get; set; } = "";
         [global::ProtoBuf.ProtoMember(3, Name="timestamp")]
         public long timestamp { get; set; }
         [global::ProtoBuf.ProtoMember(4, Name="buildVersion")]
@@ -1122,7 +1131,8 @@ namespace S
     public class SetTrackRecord : global::ProtoBuf.Extensible
     {
         [global::ProtoBuf.ProtoMember(1, Name="trackName")]
-        public string trackName { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string trackName { get; set; } = "";
         [global::ProtoBuf.ProtoMember(2, Name="time")]
         public float time { get; set; }
     }
@@ -1148,11 +1158,14 @@ namespace S
         [global::ProtoBuf.ProtoMember(3, Name="samples")]
         public SampleDataContainer samples { get; set; }
         [global::ProtoBuf.ProtoMember(4, Name="trackName")]
-        public string trackName { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string trackName { get; set; } = "";
         [global::ProtoBuf.ProtoMember(5, Name="userId")]
-        public string userId { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userId { get; set; } = "";
         [global::ProtoBuf.ProtoMember(6, Name="userName")]
-        public string userName { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userName { get; set; } = "";
         [global::ProtoBuf.ProtoMember(7, Name="laps")]
         public int laps { get; set; }
         [global::ProtoBuf.ProtoMember(8, Name="car")]
@@ -1198,7 +1211,8 @@ namespace S
         [global::ProtoBuf.ProtoMember(13, Name="newsEvents")]
         public global::System.Collections.Generic.List<NewsEvent> newsEvents { get; } = new global::System.Collections.Generic.List<NewsEvent>();
         [global::ProtoBuf.ProtoMember(14, Name="userName")]
-        public string userName { get; set; }
+        [global::System.ComponentModel.DefaultValue("")]
+        public string userName { get; set; } = "";
         [global::ProtoBuf.ProtoMember(16, Name="campaign")]
         public global::System.Collections.Generic.List<CampaignRaceState> campaign { get; } = new global::System.Collections.Generic.List<CampaignRaceState>();
         [global::ProtoBuf.ProtoMember(17, Name="isDonater")]

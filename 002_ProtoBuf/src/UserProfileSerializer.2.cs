@@ -419,8 +419,8 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		
 		{
 			global::System.String val = obj.userId;
-			// Both null and "" are omitted. After a round trip an empty userId stays at the
-			// object's default rather than becoming "".
+			// Both null and "" are omitted. After a round trip either reads back as the
+			// object's default, "".
 			if ((val != default(global::System.String)) && (val != ""))
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Xml.Serialization;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using pb = global::ProtoBuf;
-using pbm = global::ProtoBuf.Meta;
     public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -245,13 +242,13 @@ using pbm = global::ProtoBuf.Meta;
         #pragma warning disable 162
         /// <summary>
         /// Reads into value, or creates a new instance when value is null, and returns the result.
-        /// The caller must use the returned object, because types handled through the _N helpers
+        /// The caller must use the returned object, because types handled through the enum helpers
         /// come back as a new boxed value rather than being changed in place.
         /// </summary>
         protected override object Deserialize(int key, object value, ProtoReader source)
         {
             // Keys for types that are unboxed (1, 2, 5, 6, 9, 13, 15, 17, 32 and 44) go through
-            // the _N helpers. A direct cast of a null object to those types would throw
+            // the enum helpers below. A direct cast of a null object to those types would throw
             // NullReferenceException.
             switch(key)
             {
@@ -260,23 +257,23 @@ using pbm = global::ProtoBuf.Meta;
                 case 0:
                     return Read((S.BanData)value, source);
                 case 1:
-                    return _1(value, source);
+                    return ReadBankSpecialOffers(value, source);
                 case 2:
-                    return _2(value, source);
+                    return ReadBanType(value, source);
                 case 3:
                     return Read((S.CampaignRaceState)value, source);
                 case 4:
                     return Read((S.Car)value, source);
                 case 5:
-                    return _5(value, source);
+                    return ReadCarClass(value, source);
                 case 6:
-                    return _6(value, source);
+                    return ReadCarModel(value, source);
                 case 7:
                     return Read((S.DecalData)value, source);
                 case 8:
                     return Read((S.DecalElementData)value, source);
                 case 9:
-                    return _9(value, source);
+                    return ReadDecalType(value, source);
                 case 10:
                     return Read((S.EmptyResponse)value, source);
                 case 11:
@@ -284,15 +281,15 @@ using pbm = global::ProtoBuf.Meta;
                 case 12:
                     return Read((S.Header)value, source);
                 case 13:
-                    return _13(value, source);
+                    return ReadNetworkType(value, source);
                 case 14:
                     return Read((S.NewsEvent)value, source);
                 case 15:
-                    return _15(value, source);
+                    return ReadNewsEventGiftType(value, source);
                 case 16:
                     return Read((S.NewsEventReceiveGift)value, source);
                 case 17:
-                    return _17(value, source);
+                    return ReadNewsEventType(value, source);
                 case 18:
                     return Read((S.NewsEventWinSeason)value, source);
                 case 19:
@@ -322,7 +319,7 @@ using pbm = global::ProtoBuf.Meta;
                 case 31:
                     return Read((S.RequestTrackRecords)value, source);
                 case 32:
-                    return _32(value, source);
+                    return ReadResponseCode(value, source);
                 case 33:
                     return Read((S.ResponseExpTop)value, source);
                 case 34:
@@ -346,7 +343,7 @@ using pbm = global::ProtoBuf.Meta;
                 case 43:
                     return Read((S.TrackData)value, source);
                 case 44:
-                    return _44(value, source);
+                    return ReadTuningCat(value, source);
                 case 45:
                     return Read((S.TuningElementData)value, source);
                 case 46:
@@ -368,10 +365,10 @@ using pbm = global::ProtoBuf.Meta;
         #pragma warning restore 162
         /// <summary>
         /// Unboxing null to a value type throws, so a missing current value is replaced by
-        /// default(S.BankSpecialOffers) before reading. The same pattern repeats in every _N helper
-        /// below. The number in each helper's name is its knownTypes key.
+        /// default(S.BankSpecialOffers) before reading. The same pattern repeats in every helper
+        /// below.
         /// </summary>
-        internal static object _1(object value, ProtoReader source)
+        internal static object ReadBankSpecialOffers(object value, ProtoReader source)
         {
             if(null == value)
                 return Read(default(S.BankSpecialOffers), source);
@@ -380,7 +377,7 @@ using pbm = global::ProtoBuf.Meta;
         /// <summary>
         /// Key 2 is S.BanType. When no value is passed, the read starts from its default.
         /// </summary>
-        internal static object _2(object value, ProtoReader source)
+        internal static object ReadBanType(object value, ProtoReader source)
         {
             if(null == value)
                 return Read(default(S.BanType), source);
@@ -389,7 +386,7 @@ using pbm = global::ProtoBuf.Meta;
         /// <summary>
         /// Key 5 is S.CarClass. When no value is passed, the read starts from its default.
         /// </summary>
-        internal static object _5(object value, ProtoReader source)
+        internal static object ReadCarClass(object value, ProtoReader source)
         {
             if(null == value)
                 return Read(default(S.CarClass), source);
@@ -398,7 +395,7 @@ using pbm = global::ProtoBuf.Meta;
         /// <summary>
         /// Key 6 is S.CarModel. When no value is passed, the read starts from its default.
         /// </summary>
-        internal static object _6(object value, ProtoReader source)
+        internal static object ReadCarModel(object value, ProtoReader source)
         {
             if(null == value)
                 return Read(default(S.CarModel), source);
@@ -407,7 +404,7 @@ using pbm = global::ProtoBuf.Meta;
         /// <summary>
         /// Key 9 is S.DecalType. When no value is passed, the read starts from its default.
         /// </summary>
-        internal static object _9(object value, ProtoReader source)
+        internal static object ReadDecalType(object value, ProtoReader source)
         {
             if(null == value)
                 return Read(default(S.DecalType), source);
@@ -417,7 +414,7 @@ using pbm = global::ProtoBuf.Meta;
         /// Key 13 is the nested S.Header.NetworkType. When no value is passed, the read starts from
         /// its default.
         /// </summary>
-        internal static object _13(object value, ProtoReader source)
+        internal static object ReadNetworkType(object value, ProtoReader source)
         {
             if(null == value)
                 return Read(default(S.Header.NetworkType), source);
@@ -427,7 +424,7 @@ using pbm = global::ProtoBuf.Meta;
         /// Key 15 is S.NewsEventGiftType. When no value is passed, the read starts from its
         /// default.
         /// </summary>
-        internal static object _15(object value, ProtoReader source)
+        internal static object ReadNewsEventGiftType(object value, ProtoReader source)
         {
             if(null == value)
                 return Read(default(S.NewsEventGiftType), source);
@@ -436,7 +433,7 @@ using pbm = global::ProtoBuf.Meta;
         /// <summary>
         /// Key 17 is S.NewsEventType. When no value is passed, the read starts from its default.
         /// </summary>
-        internal static object _17(object value, ProtoReader source)
+        internal static object ReadNewsEventType(object value, ProtoReader source)
         {
             if(null == value)
                 return Read(default(S.NewsEventType), source);
@@ -445,7 +442,7 @@ using pbm = global::ProtoBuf.Meta;
         /// <summary>
         /// Key 32 is S.ResponseCode. When no value is passed, the read starts from its default.
         /// </summary>
-        internal static object _32(object value, ProtoReader source)
+        internal static object ReadResponseCode(object value, ProtoReader source)
         {
             if(null == value)
                 return Read(default(S.ResponseCode), source);
@@ -454,7 +451,7 @@ using pbm = global::ProtoBuf.Meta;
         /// <summary>
         /// Key 44 is S.TuningCat. When no value is passed, the read starts from its default.
         /// </summary>
-        internal static object _44(object value, ProtoReader source)
+        internal static object ReadTuningCat(object value, ProtoReader source)
         {
             if(null == value)
                 return Read(default(S.TuningCat), source);

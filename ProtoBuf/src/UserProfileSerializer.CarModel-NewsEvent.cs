@@ -53,41 +53,41 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// </summary>
 	private static global::S.CarModel Read(global::S.CarModel obj, ProtoReader reader)
 	{
-		global::S.CarModel newObj = default(global::S.CarModel);
+		global::S.CarModel result = default(global::S.CarModel);
 		int num = reader.ReadInt32();
 		switch (num) {
-		case 0: newObj = global::S.CarModel.CAR_MODEL_PATRIOT; break;
-		case 1: newObj = global::S.CarModel.CAR_MODEL_RAPTOR; break;
-		case 2: newObj = global::S.CarModel.CAR_MODEL_TRUCK; break;
-		case 3: newObj = global::S.CarModel.CAR_MODEL_RX7; break;
-		case 4: newObj = global::S.CarModel.CAR_MODEL_RX8; break;
-		case 5: newObj = global::S.CarModel.CAR_MODEL_WRX; break;
-		case 6: newObj = global::S.CarModel.CAR_MODEL_STI; break;
-		case 7: newObj = global::S.CarModel.CAR_MODEL_BRZ; break;
-		case 8: newObj = global::S.CarModel.CAR_MODEL_EVO; break;
-		case 9: newObj = global::S.CarModel.CAR_MODEL_ECLIPSE; break;
-		case 10: newObj = global::S.CarModel.CAR_MODEL_ECLIPSEGST; break;
-		case 11: newObj = global::S.CarModel.CAR_MODEL_GALANT; break;
-		case 12: newObj = global::S.CarModel.CAR_MODEL_LANCER; break;
-		case 13: newObj = global::S.CarModel.CAR_MODEL_LANCERGSR; break;
-		case 14: newObj = global::S.CarModel.CAR_MODEL_MIRAGE; break;
-		case 15: newObj = global::S.CarModel.CAR_MODEL_PAJERO; break;
-		case 16: newObj = global::S.CarModel.CAR_MODEL_NISSAN350Z; break;
-		case 17: newObj = global::S.CarModel.CAR_MODEL_NISSAN370Z; break;
-		case 18: newObj = global::S.CarModel.CAR_MODEL_NISSANFUGATAXI; break;
-		case 19: newObj = global::S.CarModel.CAR_MODEL_NISSANGTRPOLICE; break;
-		case 20: newObj = global::S.CarModel.CAR_MODEL_NISSANSKYLINE; break;
-		case 21: newObj = global::S.CarModel.CAR_MODEL_NISSANMARCH; break;
-		case 22: newObj = global::S.CarModel.CAR_MODEL_NISSANS13; break;
-		case 23: newObj = global::S.CarModel.CAR_MODEL_NISSANR34; break;
-		case 24: newObj = global::S.CarModel.CAR_MODEL_NISSANAXELA; break;
-		case 25: newObj = global::S.CarModel.CAR_MODEL_NISSANMARCHSTREETAX; break;
-		case 26: newObj = global::S.CarModel.CAR_MODEL_NISSANSILVIAS13; break;
+		case 0: result = global::S.CarModel.CAR_MODEL_PATRIOT; break;
+		case 1: result = global::S.CarModel.CAR_MODEL_RAPTOR; break;
+		case 2: result = global::S.CarModel.CAR_MODEL_TRUCK; break;
+		case 3: result = global::S.CarModel.CAR_MODEL_RX7; break;
+		case 4: result = global::S.CarModel.CAR_MODEL_RX8; break;
+		case 5: result = global::S.CarModel.CAR_MODEL_WRX; break;
+		case 6: result = global::S.CarModel.CAR_MODEL_STI; break;
+		case 7: result = global::S.CarModel.CAR_MODEL_BRZ; break;
+		case 8: result = global::S.CarModel.CAR_MODEL_EVO; break;
+		case 9: result = global::S.CarModel.CAR_MODEL_ECLIPSE; break;
+		case 10: result = global::S.CarModel.CAR_MODEL_ECLIPSEGST; break;
+		case 11: result = global::S.CarModel.CAR_MODEL_GALANT; break;
+		case 12: result = global::S.CarModel.CAR_MODEL_LANCER; break;
+		case 13: result = global::S.CarModel.CAR_MODEL_LANCERGSR; break;
+		case 14: result = global::S.CarModel.CAR_MODEL_MIRAGE; break;
+		case 15: result = global::S.CarModel.CAR_MODEL_PAJERO; break;
+		case 16: result = global::S.CarModel.CAR_MODEL_NISSAN350Z; break;
+		case 17: result = global::S.CarModel.CAR_MODEL_NISSAN370Z; break;
+		case 18: result = global::S.CarModel.CAR_MODEL_NISSANFUGATAXI; break;
+		case 19: result = global::S.CarModel.CAR_MODEL_NISSANGTRPOLICE; break;
+		case 20: result = global::S.CarModel.CAR_MODEL_NISSANSKYLINE; break;
+		case 21: result = global::S.CarModel.CAR_MODEL_NISSANMARCH; break;
+		case 22: result = global::S.CarModel.CAR_MODEL_NISSANS13; break;
+		case 23: result = global::S.CarModel.CAR_MODEL_NISSANR34; break;
+		case 24: result = global::S.CarModel.CAR_MODEL_NISSANAXELA; break;
+		case 25: result = global::S.CarModel.CAR_MODEL_NISSANMARCHSTREETAX; break;
+		case 26: result = global::S.CarModel.CAR_MODEL_NISSANSILVIAS13; break;
 		default:
 			reader.ThrowEnumException(typeof(global::S.CarModel), num);
 			break;
 		}
-		return newObj;
+		return result;
 	}
 	
 	private static void Write(global::S.DecalData obj, ProtoWriter writer)
@@ -170,12 +170,12 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					// NoteObject registers the new instance with the reader before it is filled,
 					// for the reader's reference tracking. Keep it ahead of the assignment in
 					// every branch.
-					if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					global::System.Int32 newIdValue = reader.ReadInt32();
 					newObj.id = newIdValue;
 					break;
 				case 2: 
-					if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					int num = reader.ReadInt32();
 					switch (num) {
 					case 0: newObj.placement = global::S.DecalType.DECAL_UP_LEFT; break;
@@ -192,7 +192,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					}
 					break;
 				case 3: 
-					if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					{
 						// The existing offset is passed in so a repeated field 3 merges into the
 						// same Vector2 instead of replacing it, which matches protobuf's rule for
@@ -207,7 +207,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					}
 					break;
 				case 4: 
-					if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					{
 						var oldSize = newObj.size;
 						SubItemToken sizeToken = ProtoReader.StartSubItem(reader);
@@ -218,7 +218,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					}
 					break;
 				default:
-					if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					// Any unrecognised field number is stored as extension data so Write can
 					// append it again.
 					reader.AppendExtensionData((IExtensible) newObj);
@@ -227,7 +227,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		}
 		// An empty message with no fields still yields a new instance, so callers never get null
 		// back.
-		if(newObj == null) { global::S.DecalData newNewObj = new global::S.DecalData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+		if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 		return newObj;
 	}
 	
@@ -274,7 +274,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			switch (fieldNumber)
 			{
 				case 1: 
-					if(newObj == null) { global::S.DecalElementData newNewObj = new global::S.DecalElementData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					{
 						var oldTuningData = newObj.tuningData;
 						SubItemToken tuningDataToken = ProtoReader.StartSubItem(reader);
@@ -285,7 +285,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					}
 					break;
 				case 2: 
-					if(newObj == null) { global::S.DecalElementData newNewObj = new global::S.DecalElementData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					{
 						var oldDecalData = newObj.decalData;
 						SubItemToken decalDataToken = ProtoReader.StartSubItem(reader);
@@ -296,12 +296,12 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					}
 					break;
 				default:
-					if(newObj == null) { global::S.DecalElementData newNewObj = new global::S.DecalElementData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					reader.AppendExtensionData((IExtensible) newObj);
 					break;
 			}
 		}
-		if(newObj == null) { global::S.DecalElementData newNewObj = new global::S.DecalElementData(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+		if(newObj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 		return newObj;
 	}
 	
@@ -326,20 +326,20 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	}
 	private static global::S.DecalType Read(global::S.DecalType obj, ProtoReader reader)
 	{
-		global::S.DecalType newObj = default(global::S.DecalType);
+		global::S.DecalType result = default(global::S.DecalType);
 		int num = reader.ReadInt32();
 		switch (num) {
-		case 0: newObj = global::S.DecalType.DECAL_UP_LEFT; break;
-		case 1: newObj = global::S.DecalType.DECAL_UP; break;
-		case 2: newObj = global::S.DecalType.DECAL_UP_RIGHT; break;
-		case 3: newObj = global::S.DecalType.DECAL_DOWN_LEFT; break;
-		case 4: newObj = global::S.DecalType.DECAL_DOWN; break;
-		case 5: newObj = global::S.DecalType.DECAL_DOWN_RIGHT; break;
+		case 0: result = global::S.DecalType.DECAL_UP_LEFT; break;
+		case 1: result = global::S.DecalType.DECAL_UP; break;
+		case 2: result = global::S.DecalType.DECAL_UP_RIGHT; break;
+		case 3: result = global::S.DecalType.DECAL_DOWN_LEFT; break;
+		case 4: result = global::S.DecalType.DECAL_DOWN; break;
+		case 5: result = global::S.DecalType.DECAL_DOWN_RIGHT; break;
 		default:
 			reader.ThrowEnumException(typeof(global::S.DecalType), num);
 			break;
 		}
-		return newObj;
+		return result;
 	}
 	
 	/// <summary>
@@ -366,12 +366,12 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			switch (fieldNumber)
 			{
 				default:
-					if(newObj == null) { global::S.EmptyResponse newNewObj = new global::S.EmptyResponse(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.EmptyResponse created = new global::S.EmptyResponse(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					reader.AppendExtensionData((IExtensible) newObj);
 					break;
 			}
 		}
-		if(newObj == null) { global::S.EmptyResponse newNewObj = new global::S.EmptyResponse(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+		if(newObj == null) { global::S.EmptyResponse created = new global::S.EmptyResponse(); ProtoReader.NoteObject(created, reader); newObj = created; }
 		return newObj;
 	}
 	
@@ -399,17 +399,17 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			switch (fieldNumber)
 			{
 				case 1: 
-					if(newObj == null) { global::S.GetExpInSeason newNewObj = new global::S.GetExpInSeason(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.GetExpInSeason created = new global::S.GetExpInSeason(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					global::System.Int32 newSeasonValue = reader.ReadInt32();
 					newObj.season = newSeasonValue;
 					break;
 				default:
-					if(newObj == null) { global::S.GetExpInSeason newNewObj = new global::S.GetExpInSeason(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.GetExpInSeason created = new global::S.GetExpInSeason(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					reader.AppendExtensionData((IExtensible) newObj);
 					break;
 			}
 		}
-		if(newObj == null) { global::S.GetExpInSeason newNewObj = new global::S.GetExpInSeason(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+		if(newObj == null) { global::S.GetExpInSeason created = new global::S.GetExpInSeason(); ProtoReader.NoteObject(created, reader); newObj = created; }
 		return newObj;
 	}
 	
@@ -467,13 +467,13 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			switch (fieldNumber)
 			{
 				case 1: 
-					if(newObj == null) { global::S.Header newNewObj = new global::S.Header(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					global::System.String newUserIdValue = reader.ReadString();
 					// A null read leaves the previous userId in place on a merge.
 					if(newUserIdValue != null) newObj.userId = newUserIdValue;
 					break;
 				case 2: 
-					if(newObj == null) { global::S.Header newNewObj = new global::S.Header(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					int num = reader.ReadInt32();
 					switch (num) {
 					case 0: newObj.networkType = global::S.Header.NetworkType.HTTP; break;
@@ -490,17 +490,17 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					}
 					break;
 				case 3: 
-					if(newObj == null) { global::S.Header newNewObj = new global::S.Header(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					global::System.Int32 newSessionIdValue = reader.ReadInt32();
 					newObj.sessionId = newSessionIdValue;
 					break;
 				default:
-					if(newObj == null) { global::S.Header newNewObj = new global::S.Header(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+					if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					reader.AppendExtensionData((IExtensible) newObj);
 					break;
 			}
 		}
-		if(newObj == null) { global::S.Header newNewObj = new global::S.Header(); ProtoReader.NoteObject(newNewObj, reader); newObj = newNewObj; }
+		if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
 		return newObj;
 	}
 	
@@ -526,21 +526,21 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	}
 	private static global::S.Header.NetworkType Read(global::S.Header.NetworkType obj, ProtoReader reader)
 	{
-		global::S.Header.NetworkType newObj = default(global::S.Header.NetworkType);
+		global::S.Header.NetworkType result = default(global::S.Header.NetworkType);
 		int num = reader.ReadInt32();
 		switch (num) {
-		case 0: newObj = global::S.Header.NetworkType.HTTP; break;
-		case 1: newObj = global::S.Header.NetworkType.LIVE; break;
-		case 2: newObj = global::S.Header.NetworkType.PERF; break;
-		case 3: newObj = global::S.Header.NetworkType.STAGE; break;
-		case 4: newObj = global::S.Header.NetworkType.PS4_TEST_SERVER; break;
-		case 5: newObj = global::S.Header.NetworkType.ARPT; break;
-		case 6: newObj = global::S.Header.NetworkType.PREP; break;
+		case 0: result = global::S.Header.NetworkType.HTTP; break;
+		case 1: result = global::S.Header.NetworkType.LIVE; break;
+		case 2: result = global::S.Header.NetworkType.PERF; break;
+		case 3: result = global::S.Header.NetworkType.STAGE; break;
+		case 4: result = global::S.Header.NetworkType.PS4_TEST_SERVER; break;
+		case 5: result = global::S.Header.NetworkType.ARPT; break;
+		case 6: result = global::S.Header.NetworkType.PREP; break;
 		default:
 			reader.ThrowEnumException(typeof(global::S.Header.NetworkType), num);
 			break;
 		}
-		return newObj;
+		return result;
 	}
 	
 	private static void Write(global::S.NewsEvent obj, ProtoWriter writer)

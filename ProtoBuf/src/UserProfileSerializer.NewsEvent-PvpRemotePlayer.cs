@@ -44,22 +44,22 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 				// instead of replacing it.
 				S.NewsEventWinSeason val_winSeasonEvent = obj.winSeasonEvent;
 				ProtoBuf.SubItemToken val_winSeasonEvent_token = ProtoBuf.ProtoReader.StartSubItem(source);
-				S.NewsEventWinSeason val_winSeasonEvent_2 = UserProfileSerializer.Read(val_winSeasonEvent, source);
+				S.NewsEventWinSeason val_winSeasonEvent_merged = UserProfileSerializer.Read(val_winSeasonEvent, source);
 				ProtoBuf.ProtoReader.EndSubItem(val_winSeasonEvent_token, source);
 				// The sub-reader always returns an object, so this keeps the merged or new
 				// instance.
-				if(val_winSeasonEvent_2 != null) {
-						obj.winSeasonEvent = val_winSeasonEvent_2;
+				if(val_winSeasonEvent_merged != null) {
+						obj.winSeasonEvent = val_winSeasonEvent_merged;
 				}
 				continue;
 			case 4:
 				if(obj==null) { obj = new S.NewsEvent(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
 				S.NewsEventReceiveGift val_giftEvent = obj.giftEvent;
 				ProtoBuf.SubItemToken val_giftEvent_token = ProtoBuf.ProtoReader.StartSubItem(source);
-				S.NewsEventReceiveGift val_giftEvent_2 = UserProfileSerializer.Read(val_giftEvent, source);
+				S.NewsEventReceiveGift val_giftEvent_merged = UserProfileSerializer.Read(val_giftEvent, source);
 				ProtoBuf.ProtoReader.EndSubItem(val_giftEvent_token, source);
-				if(val_giftEvent_2 != null) {
-						obj.giftEvent = val_giftEvent_2;
+				if(val_giftEvent_merged != null) {
+						obj.giftEvent = val_giftEvent_merged;
 				}
 				continue;
 			}
@@ -476,50 +476,50 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 				// non-null result replaces the reference.
 				S.SecuredInt val_sIngame = obj.sIngame;
 				ProtoBuf.SubItemToken val_sIngame_token = ProtoBuf.ProtoReader.StartSubItem(source);
-				S.SecuredInt val_sIngame_2 = UserProfileSerializer.Read(val_sIngame, source);
+				S.SecuredInt val_sIngame_merged = UserProfileSerializer.Read(val_sIngame, source);
 				ProtoBuf.ProtoReader.EndSubItem(val_sIngame_token, source);
-				if(val_sIngame_2 != null) {
-						obj.sIngame = val_sIngame_2;
+				if(val_sIngame_merged != null) {
+						obj.sIngame = val_sIngame_merged;
 				}
 				continue;
 			case 12:
 				if(obj==null) { obj = new S.Player(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
 				S.SecuredInt val_sReal = obj.sReal;
 				ProtoBuf.SubItemToken val_sReal_token = ProtoBuf.ProtoReader.StartSubItem(source);
-				S.SecuredInt val_sReal_2 = UserProfileSerializer.Read(val_sReal, source);
+				S.SecuredInt val_sReal_merged = UserProfileSerializer.Read(val_sReal, source);
 				ProtoBuf.ProtoReader.EndSubItem(val_sReal_token, source);
-				if(val_sReal_2 != null) {
-						obj.sReal = val_sReal_2;
+				if(val_sReal_merged != null) {
+						obj.sReal = val_sReal_merged;
 				}
 				continue;
 			case 13:
 				if(obj==null) { obj = new S.Player(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
 				S.SecuredInt val_sFuel = obj.sFuel;
 				ProtoBuf.SubItemToken val_sFuel_token = ProtoBuf.ProtoReader.StartSubItem(source);
-				S.SecuredInt val_sFuel_2 = UserProfileSerializer.Read(val_sFuel, source);
+				S.SecuredInt val_sFuel_merged = UserProfileSerializer.Read(val_sFuel, source);
 				ProtoBuf.ProtoReader.EndSubItem(val_sFuel_token, source);
-				if(val_sFuel_2 != null) {
-						obj.sFuel = val_sFuel_2;
+				if(val_sFuel_merged != null) {
+						obj.sFuel = val_sFuel_merged;
 				}
 				continue;
 			case 14:
 				if(obj==null) { obj = new S.Player(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
 				S.SecuredInt val_sLevel = obj.sLevel;
 				ProtoBuf.SubItemToken val_sLevel_token = ProtoBuf.ProtoReader.StartSubItem(source);
-				S.SecuredInt val_sLevel_2 = UserProfileSerializer.Read(val_sLevel, source);
+				S.SecuredInt val_sLevel_merged = UserProfileSerializer.Read(val_sLevel, source);
 				ProtoBuf.ProtoReader.EndSubItem(val_sLevel_token, source);
-				if(val_sLevel_2 != null) {
-						obj.sLevel = val_sLevel_2;
+				if(val_sLevel_merged != null) {
+						obj.sLevel = val_sLevel_merged;
 				}
 				continue;
 			case 15:
 				if(obj==null) { obj = new S.Player(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
 				S.SecuredInt val_sExp = obj.sExp;
 				ProtoBuf.SubItemToken val_sExp_token = ProtoBuf.ProtoReader.StartSubItem(source);
-				S.SecuredInt val_sExp_2 = UserProfileSerializer.Read(val_sExp, source);
+				S.SecuredInt val_sExp_merged = UserProfileSerializer.Read(val_sExp, source);
 				ProtoBuf.ProtoReader.EndSubItem(val_sExp_token, source);
-				if(val_sExp_2 != null) {
-						obj.sExp = val_sExp_2;
+				if(val_sExp_merged != null) {
+						obj.sExp = val_sExp_merged;
 				}
 				continue;
 			case 16:
@@ -563,10 +563,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 				if(obj==null) { obj = new S.Player(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
 				S.SecuredInt val_nitroAmount = obj.nitroAmount;
 				ProtoBuf.SubItemToken val_nitroAmount_token = ProtoBuf.ProtoReader.StartSubItem(source);
-				S.SecuredInt val_nitroAmount_2 = UserProfileSerializer.Read(val_nitroAmount, source);
+				S.SecuredInt val_nitroAmount_merged = UserProfileSerializer.Read(val_nitroAmount, source);
 				ProtoBuf.ProtoReader.EndSubItem(val_nitroAmount_token, source);
-				if(val_nitroAmount_2 != null) {
-						obj.nitroAmount = val_nitroAmount_2;
+				if(val_nitroAmount_merged != null) {
+						obj.nitroAmount = val_nitroAmount_merged;
 				}
 				continue;
 			}

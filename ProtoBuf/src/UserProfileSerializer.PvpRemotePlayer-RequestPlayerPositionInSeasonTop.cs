@@ -84,34 +84,34 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
         // know, so protobuf-net throws instead of writing a partial message.
         if (value.GetType() != typeof(global::S.Quaternion)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.Quaternion), value.GetType());
 
-        var obj = value.x;
+        var number = value.x;
         // Zero is the wire default and is not written, so a reader that sees no field 1 keeps
         // whatever the fresh instance holds. Since -0f equals 0F it is skipped too, while NaN
         // compares unequal and is written.
-        if (obj != 0F)
+        if (number != 0F)
         {
             // Floats use Fixed32, so each present component costs one header byte plus four data
             // bytes. A quaternion with all four components non-zero takes 20 bytes.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
-            global::ProtoBuf.ProtoWriter.WriteSingle(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteSingle(number, dest);
         }
-        obj = value.y;
-        if (obj != 0F)
+        number = value.y;
+        if (number != 0F)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
-            global::ProtoBuf.ProtoWriter.WriteSingle(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteSingle(number, dest);
         }
-        obj = value.z;
-        if (obj != 0F)
+        number = value.z;
+        if (number != 0F)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
-            global::ProtoBuf.ProtoWriter.WriteSingle(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteSingle(number, dest);
         }
-        obj = value.w;
-        if (obj != 0F)
+        number = value.w;
+        if (number != 0F)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest);
-            global::ProtoBuf.ProtoWriter.WriteSingle(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteSingle(number, dest);
         }
         // Unknown fields kept from an earlier read are written after the known ones, so a
         // read-then-write round trip keeps them.
@@ -171,13 +171,13 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
     {
         if (value.GetType() != typeof(global::S.RaceState)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.RaceState), value.GetType());
 
-        var obj = value.raceId;
+        var number = value.raceId;
         // Int32 values are written as varints. A negative raceId is sign-extended to ten bytes, so
         // -1 costs 11 bytes with its header, while 0 costs none.
-        if (obj != 0)
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
         var list = value.voters;
         if (list != null)
@@ -295,9 +295,9 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes every element a fresh instance instead of merging it
                         // into an earlier one.
-                        var tmp = Read((global::S.RaceState)null, source);
+                        var race = Read((global::S.RaceState)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        races.Add(tmp);
+                        races.Add(race);
                     } while (source.TryReadFieldHeader(field));
                     break;
                 default:
@@ -333,17 +333,17 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(str, dest);
         }
-        var obj = value.totalTime;
-        if (obj != 0)
+        var number = value.totalTime;
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
-        obj = value.raceCount;
-        if (obj != 0)
+        number = value.raceCount;
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -408,29 +408,29 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
         }
         // laps, timeMin and timeMax are each left out when zero, so a zero bound is never sent.
         // The reader then keeps the fresh instance's value.
-        var obj = value.laps;
-        if (obj != 0)
+        var number = value.laps;
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
-        obj = value.timeMin;
-        if (obj != 0)
+        number = value.timeMin;
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
-        obj = value.timeMax;
-        if (obj != 0)
+        number = value.timeMax;
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
-        obj = value.resultsCounter;
-        if (obj != 0)
+        number = value.resultsCounter;
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
         var list = value.friends;
         if (list != null)
@@ -545,9 +545,9 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
                         // As with races, each track is read into a fresh instance inside its own
                         // sub-item bounds.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmp = Read((global::S.TrackData)null, source);
+                        var track = Read((global::S.TrackData)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        tracks.Add(tmp);
+                        tracks.Add(track);
                     } while (source.TryReadFieldHeader(field));
                     break;
                 default:
@@ -574,26 +574,26 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
     {
         if (value.GetType() != typeof(global::S.RequestExpTop)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.RequestExpTop), value.GetType());
 
-        var obj = value.firstRow;
+        var number = value.firstRow;
         // A firstRow of 0 is not written, so a request for row 0 looks the same on the wire as one
         // that leaves firstRow unset.
-        if (obj != 0)
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
-        obj = value.rowsCount;
-        if (obj != 0)
+        number = value.rowsCount;
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
-        var dobj = value.onlyFriends;
+        var flag = value.onlyFriends;
         // Booleans are written only when true, so false and absent are the same on the wire.
-        if (dobj)
+        if (flag)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(dobj, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
         }
         // Friends are written between fields 3 and 5 to keep the output in ascending field order.
         // The Read loop accepts any order, so this only affects layout.
@@ -606,18 +606,18 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
                 global::ProtoBuf.ProtoWriter.WriteString(item, dest);
             }
         }
-        dobj = value.onlySeason;
-        if (dobj)
+        flag = value.onlySeason;
+        if (flag)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(dobj, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
         }
         // Season 0 is not written, so a reader cannot tell season 0 from no season.
-        obj = value.season;
-        if (obj != 0)
+        number = value.season;
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -687,11 +687,11 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
     {
         if (value.GetType() != typeof(global::S.RequestPlayerPositionInAllTimeTop)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.RequestPlayerPositionInAllTimeTop), value.GetType());
 
-        var dobj = value.onlyFriends;
-        if (dobj)
+        var flag = value.onlyFriends;
+        if (flag)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(dobj, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
         }
         var list = value.friends;
         if (list != null)
@@ -750,18 +750,18 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
     {
         if (value.GetType() != typeof(global::S.RequestPlayerPositionInSeasonTop)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.RequestPlayerPositionInSeasonTop), value.GetType());
 
-        var dobj = value.onlyFriends;
-        if (dobj)
+        var flag = value.onlyFriends;
+        if (flag)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(dobj, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
         }
         // As in RequestExpTop, season 0 is left out and reads back as the fresh instance's value.
-        var obj = value.season;
-        if (obj != 0)
+        var number = value.season;
+        if (number != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(obj, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
         }
         var list = value.friends;
         if (list != null)

@@ -15,12 +15,12 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::S.RequestPlayerPositionInSeasonTop obj2 = new global::S.RequestPlayerPositionInSeasonTop();
+						global::S.RequestPlayerPositionInSeasonTop created = new global::S.RequestPlayerPositionInSeasonTop();
 						// Registers the new instance with the reader before any field is assigned.
 						// Every creation point in these readers repeats this create-then-note
 						// pair.
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					bool flag = source.ReadBoolean();
 					// A scalar field that appears more than once is overwritten each time, so the
@@ -30,9 +30,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::S.RequestPlayerPositionInSeasonTop obj2 = new global::S.RequestPlayerPositionInSeasonTop();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.RequestPlayerPositionInSeasonTop created = new global::S.RequestPlayerPositionInSeasonTop();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.season = value;
@@ -40,38 +40,38 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 3: {
 					if (obj == null) {
-						global::S.RequestPlayerPositionInSeasonTop obj2 = new global::S.RequestPlayerPositionInSeasonTop();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.RequestPlayerPositionInSeasonTop created = new global::S.RequestPlayerPositionInSeasonTop();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
-					global::System.Collections.Generic.List<string> value2 = obj.friends;
-					if (value2 == null) {
-						value2 = new global::System.Collections.Generic.List<string>();
+					global::System.Collections.Generic.List<string> friends = obj.friends;
+					if (friends == null) {
+						friends = new global::System.Collections.Generic.List<string>();
 					}
 					// Remembers the field number so the loop below drains consecutive entries of
 					// the same repeated field in one pass. Entries separated by other fields come
 					// back in through the switch.
 					int fieldNumber = source.FieldNumber;
 					do {
-						value2.Add(source.ReadString());
+						friends.Add(source.ReadString());
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 			}
 			if (obj == null) {
-				global::S.RequestPlayerPositionInSeasonTop obj2 = new global::S.RequestPlayerPositionInSeasonTop();
-				ProtoBuf.ProtoReader.NoteObject(obj2, source);
-				obj = obj2;
+				global::S.RequestPlayerPositionInSeasonTop created = new global::S.RequestPlayerPositionInSeasonTop();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			// Unknown field numbers are kept as extension data instead of being dropped, so the
 			// writer's AppendExtensionData can emit them again.
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::S.RequestPlayerPositionInSeasonTop obj2 = new global::S.RequestPlayerPositionInSeasonTop();
-			ProtoBuf.ProtoReader.NoteObject(obj2, source);
-			obj = obj2;
+			global::S.RequestPlayerPositionInSeasonTop created = new global::S.RequestPlayerPositionInSeasonTop();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -92,22 +92,22 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(obj.onlyFriends, dest);
 		}
-		string value = obj.trackName;
+		string trackName = obj.trackName;
 		// Null and empty are both omitted, so a round trip cannot tell them apart. The reader then
 		// leaves the field at whatever the constructor set.
-		if (value != null && !(value == "")) {
+		if (trackName != null && !(trackName == "")) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(value, dest);
+			ProtoWriter.WriteString(trackName, dest);
 		}
-		global::System.Collections.Generic.List<string> value2 = obj.friends;
-		if (value2 != null) {
+		global::System.Collections.Generic.List<string> friends = obj.friends;
+		if (friends != null) {
 			int i = 0;
-			int count = value2.Count;
+			int count = friends.Count;
 			while (i < count) {
 				// Repeated strings are not packed. Each element carries its own header, so two
 				// names write field 3 twice, and an empty list writes nothing.
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-				ProtoWriter.WriteString(value2[i], dest);
+				ProtoWriter.WriteString(friends[i], dest);
 				i++;
 			}
 		}
@@ -121,9 +121,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::S.RequestPlayerPositionInTrackTop obj2 = new global::S.RequestPlayerPositionInTrackTop();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.RequestPlayerPositionInTrackTop created = new global::S.RequestPlayerPositionInTrackTop();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					bool flag = source.ReadBoolean();
 					obj.onlyFriends = flag;
@@ -131,9 +131,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::S.RequestPlayerPositionInTrackTop obj2 = new global::S.RequestPlayerPositionInTrackTop();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.RequestPlayerPositionInTrackTop created = new global::S.RequestPlayerPositionInTrackTop();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					string text = source.ReadString();
 					if (text != null) {
@@ -143,33 +143,33 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 3: {
 					if (obj == null) {
-						global::S.RequestPlayerPositionInTrackTop obj2 = new global::S.RequestPlayerPositionInTrackTop();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.RequestPlayerPositionInTrackTop created = new global::S.RequestPlayerPositionInTrackTop();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
-					global::System.Collections.Generic.List<string> value = obj.friends;
-					if (value == null) {
-						value = new global::System.Collections.Generic.List<string>();
+					global::System.Collections.Generic.List<string> friends = obj.friends;
+					if (friends == null) {
+						friends = new global::System.Collections.Generic.List<string>();
 					}
 					int fieldNumber = source.FieldNumber;
 					do {
-						value.Add(source.ReadString());
+						friends.Add(source.ReadString());
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 			}
 			if (obj == null) {
-				global::S.RequestPlayerPositionInTrackTop obj2 = new global::S.RequestPlayerPositionInTrackTop();
-				ProtoBuf.ProtoReader.NoteObject(obj2, source);
-				obj = obj2;
+				global::S.RequestPlayerPositionInTrackTop created = new global::S.RequestPlayerPositionInTrackTop();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::S.RequestPlayerPositionInTrackTop obj2 = new global::S.RequestPlayerPositionInTrackTop();
-			ProtoBuf.ProtoReader.NoteObject(obj2, source);
-			obj = obj2;
+			global::S.RequestPlayerPositionInTrackTop created = new global::S.RequestPlayerPositionInTrackTop();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -196,20 +196,20 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(obj.onlyFriends, dest);
 		}
-		global::System.Collections.Generic.List<string> value = obj.friends;
-		if (value != null) {
+		global::System.Collections.Generic.List<string> friends = obj.friends;
+		if (friends != null) {
 			int i = 0;
-			int count = value.Count;
+			int count = friends.Count;
 			while (i < count) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-				ProtoWriter.WriteString(value[i], dest);
+				ProtoWriter.WriteString(friends[i], dest);
 				i++;
 			}
 		}
-		string value2 = obj.trackName;
-		if (value2 != null && !(value2 == "")) {
+		string trackName = obj.trackName;
+		if (trackName != null && !(trackName == "")) {
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-			ProtoWriter.WriteString(value2, dest);
+			ProtoWriter.WriteString(trackName, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -220,9 +220,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.RequestTrackRecords created = new global::S.RequestTrackRecords();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.firstRow = value;
@@ -230,9 +230,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.RequestTrackRecords created = new global::S.RequestTrackRecords();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.rowsCount = value;
@@ -240,9 +240,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 3: {
 					if (obj == null) {
-						global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.RequestTrackRecords created = new global::S.RequestTrackRecords();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					bool flag = source.ReadBoolean();
 					obj.onlyFriends = flag;
@@ -250,28 +250,28 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 4: {
 					if (obj == null) {
-						global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.RequestTrackRecords created = new global::S.RequestTrackRecords();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
-					global::System.Collections.Generic.List<string> value2 = obj.friends;
-					if (value2 == null) {
-						value2 = new global::System.Collections.Generic.List<string>();
+					global::System.Collections.Generic.List<string> friends = obj.friends;
+					if (friends == null) {
+						friends = new global::System.Collections.Generic.List<string>();
 					}
 					// Same single-pass drain of consecutive field 4 entries as in the other list
 					// readers.
 					int fieldNumber = source.FieldNumber;
 					do {
-						value2.Add(source.ReadString());
+						friends.Add(source.ReadString());
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
 				case 5: {
 					if (obj == null) {
-						global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.RequestTrackRecords created = new global::S.RequestTrackRecords();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					string text = source.ReadString();
 					if (text != null) {
@@ -281,16 +281,16 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 			}
 			if (obj == null) {
-				global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
-				ProtoBuf.ProtoReader.NoteObject(obj2, source);
-				obj = obj2;
+				global::S.RequestTrackRecords created = new global::S.RequestTrackRecords();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::S.RequestTrackRecords obj2 = new global::S.RequestTrackRecords();
-			ProtoBuf.ProtoReader.NoteObject(obj2, source);
-			obj = obj2;
+			global::S.RequestTrackRecords created = new global::S.RequestTrackRecords();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -369,16 +369,16 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		if ((object)obj.GetType() != typeof(global::S.ResponseExpTop)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.ResponseExpTop), obj.GetType());
 		}
-		global::System.Collections.Generic.List<global::S.ResponseExpTopRow> value = obj.rows;
-		if (value != null) {
+		global::System.Collections.Generic.List<global::S.ResponseExpTopRow> rows = obj.rows;
+		if (rows != null) {
 			int i = 0;
-			int count = value.Count;
+			int count = rows.Count;
 			while (i < count) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				// Each row is length-delimited. StartSubItem and EndSubItem frame it with its byte
 				// length, so every token must be closed by its own EndSubItem, in order.
-				SubItemToken token = ProtoWriter.StartSubItem(value[i], dest);
-				Write(value[i], dest);
+				SubItemToken token = ProtoWriter.StartSubItem(rows[i], dest);
+				Write(rows[i], dest);
 				ProtoWriter.EndSubItem(token, dest);
 				i++;
 			}
@@ -392,21 +392,21 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			// Field 1 is the only known field here. Any other number is stored as extension data.
 			if (num != 1) {
 				if (obj == null) {
-					global::S.ResponseExpTop obj2 = new global::S.ResponseExpTop();
-					ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					global::S.ResponseExpTop created = new global::S.ResponseExpTop();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				source.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null) {
-				global::S.ResponseExpTop obj2 = new global::S.ResponseExpTop();
-				ProtoBuf.ProtoReader.NoteObject(obj2, source);
-				obj = obj2;
+				global::S.ResponseExpTop created = new global::S.ResponseExpTop();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
-			global::System.Collections.Generic.List<global::S.ResponseExpTopRow> value = obj.rows;
-			if (value == null) {
-				value = new global::System.Collections.Generic.List<global::S.ResponseExpTopRow>();
+			global::System.Collections.Generic.List<global::S.ResponseExpTopRow> rows = obj.rows;
+			if (rows == null) {
+				rows = new global::System.Collections.Generic.List<global::S.ResponseExpTopRow>();
 			}
 			int fieldNumber = source.FieldNumber;
 			do {
@@ -415,14 +415,14 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				// row.
 				global::S.ResponseExpTopRow row = Read((global::S.ResponseExpTopRow)null, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				value.Add(row);
+				rows.Add(row);
 			}
 			while (source.TryReadFieldHeader(fieldNumber));
 		}
 		if (obj == null) {
-			global::S.ResponseExpTop obj2 = new global::S.ResponseExpTop();
-			ProtoBuf.ProtoReader.NoteObject(obj2, source);
-			obj = obj2;
+			global::S.ResponseExpTop created = new global::S.ResponseExpTop();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -435,10 +435,10 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		if ((object)obj.GetType() != typeof(global::S.ResponseExpTopRow)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.ResponseExpTopRow), obj.GetType());
 		}
-		string value = obj.playerId;
-		if (value != null && !(value == "")) {
+		string playerId = obj.playerId;
+		if (playerId != null && !(playerId == "")) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(value, dest);
+			ProtoWriter.WriteString(playerId, dest);
 		}
 		if (obj.car != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -479,9 +479,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseExpTopRow created = new global::S.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					string text = source.ReadString();
 					if (text != null) {
@@ -491,9 +491,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseExpTopRow created = new global::S.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.car = value;
@@ -501,9 +501,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 3: {
 					if (obj == null) {
-						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseExpTopRow created = new global::S.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.exp = value;
@@ -511,9 +511,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 4: {
 					if (obj == null) {
-						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseExpTopRow created = new global::S.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.level = value;
@@ -521,9 +521,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 5: {
 					if (obj == null) {
-						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseExpTopRow created = new global::S.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.ingame = value;
@@ -531,9 +531,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 6: {
 					if (obj == null) {
-						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseExpTopRow created = new global::S.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.real = value;
@@ -541,9 +541,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 7: {
 					if (obj == null) {
-						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseExpTopRow created = new global::S.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					float value = source.ReadSingle();
 					obj.time = value;
@@ -551,9 +551,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 8: {
 					if (obj == null) {
-						global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseExpTopRow created = new global::S.ResponseExpTopRow();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.rank = value;
@@ -561,16 +561,16 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 			}
 			if (obj == null) {
-				global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
-				ProtoBuf.ProtoReader.NoteObject(obj2, source);
-				obj = obj2;
+				global::S.ResponseExpTopRow created = new global::S.ResponseExpTopRow();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::S.ResponseExpTopRow obj2 = new global::S.ResponseExpTopRow();
-			ProtoBuf.ProtoReader.NoteObject(obj2, source);
-			obj = obj2;
+			global::S.ResponseExpTopRow created = new global::S.ResponseExpTopRow();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -611,26 +611,26 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					break;
 			}
 		}
-		string value = obj.responseMessage;
-		if (value != null && !(value == "")) {
+		string responseMessage = obj.responseMessage;
+		if (responseMessage != null && !(responseMessage == "")) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(value, dest);
+			ProtoWriter.WriteString(responseMessage, dest);
 		}
 		// The timestamp is an int64 varint, and zero is treated as absent.
-		long value2 = obj.timestamp;
-		if (value2 != 0) {
+		long timestamp = obj.timestamp;
+		if (timestamp != 0) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(value2, dest);
+			ProtoWriter.WriteInt64(timestamp, dest);
 		}
-		int value3 = obj.buildVersion;
-		if (value3 != 0) {
+		int buildVersion = obj.buildVersion;
+		if (buildVersion != 0) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value3, dest);
+			ProtoWriter.WriteInt32(buildVersion, dest);
 		}
-		int value4 = obj.sessionId;
-		if (value4 != 0) {
+		int sessionId = obj.sessionId;
+		if (sessionId != 0) {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(value4, dest);
+			ProtoWriter.WriteInt32(sessionId, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -644,9 +644,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseHeader created = new global::S.ResponseHeader();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					// Uses the same 0 to 6 table as the standalone ResponseCode reader. Both
 					// tables must change together with the writer's tables.
@@ -682,9 +682,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseHeader created = new global::S.ResponseHeader();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					string text = source.ReadString();
 					if (text != null) {
@@ -694,9 +694,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 3: {
 					if (obj == null) {
-						global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseHeader created = new global::S.ResponseHeader();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					long value = source.ReadInt64();
 					obj.timestamp = value;
@@ -704,9 +704,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 4: {
 					if (obj == null) {
-						global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseHeader created = new global::S.ResponseHeader();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.buildVersion = value;
@@ -714,9 +714,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 5: {
 					if (obj == null) {
-						global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.ResponseHeader created = new global::S.ResponseHeader();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					int value = source.ReadInt32();
 					obj.sessionId = value;
@@ -724,16 +724,16 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 			}
 			if (obj == null) {
-				global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
-				ProtoBuf.ProtoReader.NoteObject(obj2, source);
-				obj = obj2;
+				global::S.ResponseHeader created = new global::S.ResponseHeader();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::S.ResponseHeader obj2 = new global::S.ResponseHeader();
-			ProtoBuf.ProtoReader.NoteObject(obj2, source);
-			obj = obj2;
+			global::S.ResponseHeader created = new global::S.ResponseHeader();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -758,9 +758,9 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		global::S.Quaternion rotation = obj.rotation;
 		if (rotation != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			SubItemToken token2 = ProtoWriter.StartSubItem(rotation, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(rotation, dest);
 			Write(rotation, dest);
-			ProtoWriter.EndSubItem(token2, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -771,17 +771,17 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			switch (num) {
 				case 1: {
 					if (obj == null) {
-						global::S.SampleData obj2 = new global::S.SampleData();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.SampleData created = new global::S.SampleData();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
-					global::S.Vector3 value = obj.position;
+					global::S.Vector3 oldPosition = obj.position;
 					// The current value is handed to the nested reader. The result replaces the
 					// property only when it is non-null.
 					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					global::S.Vector3 vector = Read(value, source);
+					global::S.Vector3 readPosition = Read(oldPosition, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					global::S.Vector3 vector2 = vector;
+					global::S.Vector3 vector2 = readPosition;
 					if (vector2 != null) {
 						obj.position = vector2;
 					}
@@ -789,15 +789,15 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 				case 2: {
 					if (obj == null) {
-						global::S.SampleData obj2 = new global::S.SampleData();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						obj = obj2;
+						global::S.SampleData created = new global::S.SampleData();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
-					global::S.Quaternion value2 = obj.rotation;
-					SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-					global::S.Quaternion quaternion = Read(value2, source);
-					ProtoBuf.ProtoReader.EndSubItem(token2, source);
-					global::S.Quaternion quaternion2 = quaternion;
+					global::S.Quaternion oldRotation = obj.rotation;
+					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					global::S.Quaternion readRotation = Read(oldRotation, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
+					global::S.Quaternion quaternion2 = readRotation;
 					if (quaternion2 != null) {
 						obj.rotation = quaternion2;
 					}
@@ -805,16 +805,16 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				}
 			}
 			if (obj == null) {
-				global::S.SampleData obj2 = new global::S.SampleData();
-				ProtoBuf.ProtoReader.NoteObject(obj2, source);
-				obj = obj2;
+				global::S.SampleData created = new global::S.SampleData();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null) {
-			global::S.SampleData obj2 = new global::S.SampleData();
-			ProtoBuf.ProtoReader.NoteObject(obj2, source);
-			obj = obj2;
+			global::S.SampleData created = new global::S.SampleData();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}
@@ -826,14 +826,14 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		if ((object)obj.GetType() != typeof(global::S.SampleDataContainer)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.SampleDataContainer), obj.GetType());
 		}
-		global::System.Collections.Generic.List<global::S.SampleData> value = obj.samples;
-		if (value != null) {
+		global::System.Collections.Generic.List<global::S.SampleData> samples = obj.samples;
+		if (samples != null) {
 			int i = 0;
-			int count = value.Count;
+			int count = samples.Count;
 			while (i < count) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem(value[i], dest);
-				Write(value[i], dest);
+				SubItemToken token = ProtoWriter.StartSubItem(samples[i], dest);
+				Write(samples[i], dest);
 				ProtoWriter.EndSubItem(token, dest);
 				i++;
 			}
@@ -848,21 +848,21 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			// data.
 			if (num != 3) {
 				if (obj == null) {
-					global::S.SampleDataContainer obj2 = new global::S.SampleDataContainer();
-					ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					global::S.SampleDataContainer created = new global::S.SampleDataContainer();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				source.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null) {
-				global::S.SampleDataContainer obj2 = new global::S.SampleDataContainer();
-				ProtoBuf.ProtoReader.NoteObject(obj2, source);
-				obj = obj2;
+				global::S.SampleDataContainer created = new global::S.SampleDataContainer();
+				ProtoBuf.ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
-			global::System.Collections.Generic.List<global::S.SampleData> value = obj.samples;
-			if (value == null) {
-				value = new global::System.Collections.Generic.List<global::S.SampleData>();
+			global::System.Collections.Generic.List<global::S.SampleData> samples = obj.samples;
+			if (samples == null) {
+				samples = new global::System.Collections.Generic.List<global::S.SampleData>();
 			}
 			int fieldNumber = source.FieldNumber;
 			do {
@@ -871,14 +871,14 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				// an earlier one.
 				global::S.SampleData sample = Read((global::S.SampleData)null, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				value.Add(sample);
+				samples.Add(sample);
 			}
 			while (source.TryReadFieldHeader(fieldNumber));
 		}
 		if (obj == null) {
-			global::S.SampleDataContainer obj2 = new global::S.SampleDataContainer();
-			ProtoBuf.ProtoReader.NoteObject(obj2, source);
-			obj = obj2;
+			global::S.SampleDataContainer created = new global::S.SampleDataContainer();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}

@@ -53,11 +53,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SaveUserData()), reader);
                 // The current profile is passed in so nested fields merge into it. If field 2
                 // occurs twice, both parts land in one profile.
-                global::S.UserProfile userProfile1 = obj.userProfile;
+                global::S.UserProfile oldUserProfile = obj.userProfile;
                 ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::S.UserProfile userProfile2 = UserProfileSerializer.Read(userProfile1, reader);
+                global::S.UserProfile readUserProfile = UserProfileSerializer.Read(oldUserProfile, reader);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                global::S.UserProfile userProfile3 = userProfile2;
+                global::S.UserProfile userProfile3 = readUserProfile;
                 // A null result keeps the previous profile instead of clearing it.
                 if (userProfile3 != null)
                     obj.userProfile = userProfile3;
@@ -178,22 +178,22 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     {
         if ((object) obj.GetType() != (object) typeof (global::S.SetTrackRecord))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::S.SetTrackRecord), obj.GetType());
-        string str = obj.trackName;
+        string trackName = obj.trackName;
         // Null and empty are both omitted. After a round trip, an empty name therefore reads back
         // as whatever trackName the target instance already had.
-        if (str != null && str != "")
+        if (trackName != null && trackName != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(str, writer);
+            ProtoBuf.ProtoWriter.WriteString(trackName, writer);
         }
-        float num = obj.time;
+        float time = obj.time;
         // NaN compares unequal to zero and is written. Negative zero compares equal and is
         // omitted.
-        if ((double) num != 0.0)
+        if ((double) time != 0.0)
         {
             // Fixed32 always takes four bytes, whatever the value.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(num, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(time, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
@@ -208,12 +208,12 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SetTrackRecord()), reader);
-                    string str = reader.ReadString();
+                    string trackName = reader.ReadString();
                     // A string is only assigned when one was read, so the existing value is never
                     // replaced with null.
-                    if (str != null)
+                    if (trackName != null)
                     {
-                        obj.trackName = str;
+                        obj.trackName = trackName;
                         continue;
                     }
                     continue;
@@ -390,11 +390,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
                     // The existing samples object is handed to the nested read. A missing field 3
                     // keeps it, and a present field fills it in rather than replacing it.
-                    global::S.SampleDataContainer samples1 = obj.samples;
-                    ProtoBuf.SubItemToken subItemToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::S.SampleDataContainer samples2 = UserProfileSerializer.Read(samples1, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(subItemToken1, reader);
-                    global::S.SampleDataContainer samples3 = samples2;
+                    global::S.SampleDataContainer oldSamples = obj.samples;
+                    ProtoBuf.SubItemToken samplesToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::S.SampleDataContainer readSamples = UserProfileSerializer.Read(oldSamples, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(samplesToken, reader);
+                    global::S.SampleDataContainer samples3 = readSamples;
                     if (samples3 != null)
                     {
                         obj.samples = samples3;
@@ -404,30 +404,30 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
-                    string str1 = reader.ReadString();
-                    if (str1 != null)
+                    string trackName = reader.ReadString();
+                    if (trackName != null)
                     {
-                        obj.trackName = str1;
+                        obj.trackName = trackName;
                         continue;
                     }
                     continue;
                 case 5:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
-                    string str2 = reader.ReadString();
-                    if (str2 != null)
+                    string userId = reader.ReadString();
+                    if (userId != null)
                     {
-                        obj.userId = str2;
+                        obj.userId = userId;
                         continue;
                     }
                     continue;
                 case 6:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
-                    string str3 = reader.ReadString();
-                    if (str3 != null)
+                    string userName = reader.ReadString();
+                    if (userName != null)
                     {
-                        obj.userName = str3;
+                        obj.userName = userName;
                         continue;
                     }
                     continue;
@@ -441,11 +441,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
                     // car follows the same merge rule as samples. A null result leaves the current
                     // car in place.
-                    global::S.Car car1 = obj.car;
-                    ProtoBuf.SubItemToken subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::S.Car car2 = UserProfileSerializer.Read(car1, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(subItemToken2, reader);
-                    global::S.Car car3 = car2;
+                    global::S.Car oldCar = obj.car;
+                    ProtoBuf.SubItemToken carToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::S.Car readCar = UserProfileSerializer.Read(oldCar, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(carToken, reader);
+                    global::S.Car car3 = readCar;
                     if (car3 != null)
                     {
                         obj.car = car3;

@@ -4,30 +4,30 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
     /// the stream overwrites them. When null is passed, a new entry is created. It returns the
     /// instance that was filled in every case.
     /// </summary>
-    private static S.TuningElementData Read(S.TuningElementData a, ProtoBuf.ProtoReader b) {
-        if (a == null) {
-            a = new ();
+    private static S.TuningElementData Read(S.TuningElementData obj, ProtoBuf.ProtoReader reader) {
+        if (obj == null) {
+            obj = new ();
             // A newly created entry is registered with the reader before any field is read, so a
             // later reference to this object in the same stream can resolve to this instance.
-            ProtoBuf.ProtoReader.NoteObject(a, b);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         // Holds the decoded category between the range check and the assignment. The switch's
         // fallback arm returns this value, but the range check above has already thrown for any
         // number without an arm.
         S.TuningCat tuningCat = default;
-        int key;
+        int field;
         // A field header of 0 marks the end of this entry's data, so the loop stops there. Fields
         // may arrive in any order, and a repeated field overwrites the earlier value.
-        while((key = b.ReadFieldHeader()) > 0) switch (key) {
+        while((field = reader.ReadFieldHeader()) > 0) switch (field) {
             case 1:
-                a.level = b.ReadInt32();
+                obj.level = reader.ReadInt32();
                 break;;
             case 2:
-                int value = b.ReadInt32();
+                int value = reader.ReadInt32();
                 // Only 0 to 221 are accepted, and any value outside that range, negative ones
                 // included, throws. This bound must stay equal to the last arm of the switch
                 // below, so adding a category means raising the bound and adding an arm together.
-                if (value < 0 || value > 221) b.ThrowEnumException(typeof(S.TuningCat), value);
+                if (value < 0 || value > 221) reader.ThrowEnumException(typeof(S.TuningCat), value);
                 // The stored number is mapped to a member through this table, not through the
                 // enum's own numeric values, so saved profiles depend on these pairs staying
                 // fixed. For example, a stored 3 reads as BODY and a stored 221 as NULL_CAT.
@@ -259,27 +259,27 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                 // Only set when field 2 is present. If the stream has no category, the entry keeps
                 // the category it already had, or the default of a newly created entry. If field 2
                 // appears more than once, the last value wins.
-                a.category = tuningCat;
+                obj.category = tuningCat;
                 break;;
             case 3:
                 // The value is read as a full 64-bit integer, so stamps outside the 32-bit range
                 // load without truncation. A missing field leaves the entry's current value in
                 // place.
-                a.deliverTimeStamp = b.ReadInt64();
+                obj.deliverTimeStamp = reader.ReadInt64();
                 break;;
             case 4:
                 // Read the same way as the grant stamp. It is optional, so an entry whose stream
                 // has no field 4 keeps its previous or default value.
-                a.expendTimeStamp = b.ReadInt64();
+                obj.expendTimeStamp = reader.ReadInt64();
                 break;;
             default:
                 // Fields with numbers this reader does not know are stored on the entry instead of
                 // being skipped. Writing the entry back out can then keep them, even when a newer
                 // save carries fields this code has no case for.
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 break;;
         }
         // This is the same object that was passed in, or the one created above.
-        return a;
+        return obj;
     }
 }

@@ -10,20 +10,20 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     {
         // Subclasses are rejected, since their extra fields would be dropped.
         if (obj.GetType() != typeof(global::S.TuningElementData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.TuningElementData), obj.GetType());
-        int num;
-        S.TuningCat num2;
-        long num3;
-        long num4;
-        num = obj.level;
+        int level;
+        S.TuningCat category;
+        long deliverTimeStamp;
+        long expendTimeStamp;
+        level = obj.level;
         // Zero is omitted; readers get the default 0.
-        if (num != 0) {
+        if (level != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(level, writer);
         }
-        num2 = obj.category;
-        if (num2 != 0) {
+        category = obj.category;
+        if (category != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            S.TuningCat v = num2;
+            S.TuningCat v = category;
             int categoryValue = (int)v;
             // Values outside 0 to 221, such as a cast unlisted int, throw rather than being
             // written.
@@ -33,15 +33,15 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.ThrowEnumException(writer, v);
             }
         }
-        num3 = obj.deliverTimeStamp;
-        if (num3 != 0L) {
+        deliverTimeStamp = obj.deliverTimeStamp;
+        if (deliverTimeStamp != 0L) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num3, writer);
+            ProtoWriter.WriteInt64(deliverTimeStamp, writer);
         }
-        num4 = obj.expendTimeStamp;
-        if (num4 != 0L) {
+        expendTimeStamp = obj.expendTimeStamp;
+        if (expendTimeStamp != 0L) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num4, writer);
+            ProtoWriter.WriteInt64(expendTimeStamp, writer);
         }
         // Unknown fields kept from reading are re-emitted after the known ones.
         ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);

@@ -117,7 +117,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 System.Collections.Generic.List<global::S.Car> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
-                    global::S.Car val2 = list[i];
+                    global::S.Car car = list[i];
                     // Each car gets its own field header and length prefix instead of one packed
                     // block. Three cars produce three field-4 entries, each starting with byte (4
                     // << 3) | 2 = 34. A null list and an empty list both write nothing, and the
@@ -126,11 +126,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     // StartSubItem and EndSubItem bracket the nested Write so the nested car's
                     // length prefix can be filled in. Every Start must be matched by its End, in
                     // order.
-                    ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val2, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) car, writer);
                     // Overload resolution on the static type selects the Car writer. The same name
                     // serves every message type in this class.
-                    Write(val2, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                    Write(car, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -141,11 +141,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 System.Collections.Generic.List<global::S.RaceTime> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
-                    global::S.RaceTime val4 = list[i];
+                    global::S.RaceTime raceTime = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val4, writer);
-                    Write(val4, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) raceTime, writer);
+                    Write(raceTime, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -154,9 +154,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) val, writer);
                 Write(val, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
@@ -176,9 +176,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) val, writer);
                 Write(val, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
@@ -222,11 +222,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 System.Collections.Generic.List<global::S.NewsEvent> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
-                    global::S.NewsEvent val5 = list[i];
+                    global::S.NewsEvent newsEvent = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val5, writer);
-                    Write(val5, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) newsEvent, writer);
+                    Write(newsEvent, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -247,13 +247,13 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 System.Collections.Generic.List<global::S.CampaignRaceState> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
-                    global::S.CampaignRaceState val6 = list[i];
+                    global::S.CampaignRaceState campaignRaceState = list[i];
                     // Campaign entries use field 16. The field number, not the position in this
                     // method, is what the reader matches on.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem((object) val6, writer);
-                    Write(val6, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) campaignRaceState, writer);
+                    Write(campaignRaceState, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -287,20 +287,20 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             case 3:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
+                    global::S.UserProfile created = new global::S.UserProfile();
                     // NoteObject registers the new object with the reader before any of its fields
                     // are filled, so reference tracking sees the same instance that is being
                     // populated. Every case repeats this lazy creation, because any field may come
                     // first.
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
-                    int val_i32 = reader.ReadInt32();
+                    int rawValue = reader.ReadInt32();
                     global::S.CarModel val;
                     // An explicit 0 on the wire is accepted here, even though the writer never
                     // emits one.
-                    switch(val_i32)
+                    switch(rawValue)
                     {
                         case 0:
                             val = (global::S.CarModel) 0;
@@ -386,7 +386,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                         // A stored number outside 0 to 26 throws. The assignment after the throw
                         // only satisfies definite assignment and is never reached with a result.
                         default:
-                            reader.ThrowEnumException(typeof(global::S.CarModel), val_i32);
+                            reader.ThrowEnumException(typeof(global::S.CarModel), rawValue);
                             val = default;
                             break;
                     }
@@ -396,149 +396,149 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             case 4:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
                     System.Collections.Generic.List<global::S.Car> list = instance.cars;
                     if(list == null) list = new System.Collections.Generic.List<global::S.Car>();
-                    int argNum = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do
                     {
                         // Each element is read into a fresh object. Passing null means a nested
                         // car never merges with an existing list entry.
-                        ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::S.Car obj = Read((global::S.Car) null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(val, reader);
-                        list.Add(obj);
-                    } while(reader.TryReadFieldHeader(argNum));
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        global::S.Car item = Read((global::S.Car) null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        list.Add(item);
+                    } while(reader.TryReadFieldHeader(fieldNumber));
                 }
                 break;
             case 5:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
                     System.Collections.Generic.List<global::S.RaceTime> list = instance.raceTimes;
                     if(list == null) list = new System.Collections.Generic.List<global::S.RaceTime>();
-                    int argNum = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::S.RaceTime obj = Read((global::S.RaceTime) null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(val, reader);
-                        list.Add(obj);
-                    } while(reader.TryReadFieldHeader(argNum));
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        global::S.RaceTime item = Read((global::S.RaceTime) null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        list.Add(item);
+                    } while(reader.TryReadFieldHeader(fieldNumber));
                 }
                 break;
             case 6:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
-                    global::S.Player _val = instance.player;
-                    ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::S.Player current = instance.player;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Passing the current player lets the nested read merge into an existing
                     // object. When it is null, the nested Read creates one. That is why the result
                     // is assigned back only when it is non-null.
-                    var mergeVal = Read(_val, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(val, reader);
-                    if((object)mergeVal != null) instance.player = mergeVal;
+                    var merged = Read(current, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if((object)merged != null) instance.player = merged;
                 }
                 break;
             case 7:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 instance.garageSize = reader.ReadInt32();
                 break;
             case 8:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
-                    global::S.SecuredInt _val = instance.sGarageSize;
-                    ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var mergeVal = Read(_val, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(val, reader);
-                    if((object)mergeVal != null) instance.sGarageSize = mergeVal;
+                    global::S.SecuredInt current = instance.sGarageSize;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var merged = Read(current, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if((object)merged != null) instance.sGarageSize = merged;
                 }
                 break;
             case 9:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 instance.dataVersion = reader.ReadInt32();
                 break;
             case 10:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 instance.violationCount = reader.ReadInt32();
                 break;
             case 11:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 instance.isQualityOverrided = reader.ReadBoolean();
                 break;
             case 12:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 instance.qualityLevel = reader.ReadInt32();
                 break;
             case 13:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
                     System.Collections.Generic.List<global::S.NewsEvent> list = instance.newsEvents;
                     if(list == null) list = new System.Collections.Generic.List<global::S.NewsEvent>();
-                    int argNum = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::S.NewsEvent obj = Read((global::S.NewsEvent) null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(val, reader);
-                        list.Add(obj);
-                    } while(reader.TryReadFieldHeader(argNum));
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        global::S.NewsEvent item = Read((global::S.NewsEvent) null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        list.Add(item);
+                    } while(reader.TryReadFieldHeader(fieldNumber));
                 }
                 break;
             case 14:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
                     string val = reader.ReadString();
@@ -550,38 +550,38 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             case 16:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
                     System.Collections.Generic.List<global::S.CampaignRaceState> list = instance.campaign;
                     if(list == null) list = new System.Collections.Generic.List<global::S.CampaignRaceState>();
-                    int argNum = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::S.CampaignRaceState obj = Read((global::S.CampaignRaceState) null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(val, reader);
-                        list.Add(obj);
-                    } while(reader.TryReadFieldHeader(argNum));
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        global::S.CampaignRaceState item = Read((global::S.CampaignRaceState) null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        list.Add(item);
+                    } while(reader.TryReadFieldHeader(fieldNumber));
                 }
                 break;
             case 17:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 instance.isDonater = reader.ReadBoolean();
                 break;
             default:
                 if(instance == null)
                 {
-                    global::S.UserProfile _tmp = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UserProfile created = new global::S.UserProfile();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 // Any field number without its own case is kept on the instance as extension data
                 // rather than dropped, so a round trip preserves it. The skipped field number
@@ -593,9 +593,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         // gets a fresh default object and never null.
         if(instance == null)
         {
-            global::S.UserProfile _tmp = new global::S.UserProfile();
-            ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-            instance = _tmp;
+            global::S.UserProfile created = new global::S.UserProfile();
+            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -614,9 +614,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 System.Collections.Generic.List<string> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
-                    string val2 = list[i];
+                    string item = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString((string) val2, writer);
+                    ProtoBuf.ProtoWriter.WriteString((string) item, writer);
                 }
             }
         }
@@ -630,34 +630,34 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if(instance == null)
                 {
-                    global::S.UsersNameDataRequest _tmp = new global::S.UsersNameDataRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UsersNameDataRequest created = new global::S.UsersNameDataRequest();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
                     System.Collections.Generic.List<string> list = instance.uids;
                     if(list == null) list = new System.Collections.Generic.List<string>();
-                    int argNum = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     // Consecutive field-1 strings are read in one loop. An empty string on the
                     // wire is added as an entry like any other.
-                    do list.Add(reader.ReadString()); while(reader.TryReadFieldHeader(argNum));
+                    do list.Add(reader.ReadString()); while(reader.TryReadFieldHeader(fieldNumber));
                 }
                 break;
             default:
                 if(instance == null)
                 {
-                    global::S.UsersNameDataRequest _tmp = new global::S.UsersNameDataRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UsersNameDataRequest created = new global::S.UsersNameDataRequest();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
                 break;
         }
         if(instance == null)
         {
-            global::S.UsersNameDataRequest _tmp = new global::S.UsersNameDataRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-            instance = _tmp;
+            global::S.UsersNameDataRequest created = new global::S.UsersNameDataRequest();
+            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -676,9 +676,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 System.Collections.Generic.List<string> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
-                    string val2 = list[i];
+                    string item = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString((string) val2, writer);
+                    ProtoBuf.ProtoWriter.WriteString((string) item, writer);
                 }
             }
         }
@@ -689,9 +689,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 System.Collections.Generic.List<string> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
-                    string val2 = list[i];
+                    string item = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString((string) val2, writer);
+                    ProtoBuf.ProtoWriter.WriteString((string) item, writer);
                 }
             }
         }
@@ -705,48 +705,48 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if(instance == null)
                 {
-                    global::S.UsersNameDataResponse _tmp = new global::S.UsersNameDataResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UsersNameDataResponse created = new global::S.UsersNameDataResponse();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
                     System.Collections.Generic.List<string> list = instance.usersName;
                     if(list == null) list = new System.Collections.Generic.List<string>();
-                    int argNum = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     // Names and ids are read into separate lists in arrival order, so a name's
                     // index is its position among the field-1 entries only.
-                    do list.Add(reader.ReadString()); while(reader.TryReadFieldHeader(argNum));
+                    do list.Add(reader.ReadString()); while(reader.TryReadFieldHeader(fieldNumber));
                 }
                 break;
             case 2:
                 if(instance == null)
                 {
-                    global::S.UsersNameDataResponse _tmp = new global::S.UsersNameDataResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UsersNameDataResponse created = new global::S.UsersNameDataResponse();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 {
                     System.Collections.Generic.List<string> list = instance.uids;
                     if(list == null) list = new System.Collections.Generic.List<string>();
-                    int argNum = reader.FieldNumber;
-                    do list.Add(reader.ReadString()); while(reader.TryReadFieldHeader(argNum));
+                    int fieldNumber = reader.FieldNumber;
+                    do list.Add(reader.ReadString()); while(reader.TryReadFieldHeader(fieldNumber));
                 }
                 break;
             default:
                 if(instance == null)
                 {
-                    global::S.UsersNameDataResponse _tmp = new global::S.UsersNameDataResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.UsersNameDataResponse created = new global::S.UsersNameDataResponse();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
                 break;
         }
         if(instance == null)
         {
-            global::S.UsersNameDataResponse _tmp = new global::S.UsersNameDataResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-            instance = _tmp;
+            global::S.UsersNameDataResponse created = new global::S.UsersNameDataResponse();
+            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -787,9 +787,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if(instance == null)
                 {
-                    global::S.Vector2 _tmp = new global::S.Vector2();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.Vector2 created = new global::S.Vector2();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 // A repeated x field overwrites the earlier value, so the last one on the wire
                 // wins.
@@ -798,27 +798,27 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             case 2:
                 if(instance == null)
                 {
-                    global::S.Vector2 _tmp = new global::S.Vector2();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.Vector2 created = new global::S.Vector2();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 instance.y = reader.ReadSingle();
                 break;
             default:
                 if(instance == null)
                 {
-                    global::S.Vector2 _tmp = new global::S.Vector2();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.Vector2 created = new global::S.Vector2();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
                 break;
         }
         if(instance == null)
         {
-            global::S.Vector2 _tmp = new global::S.Vector2();
-            ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-            instance = _tmp;
+            global::S.Vector2 created = new global::S.Vector2();
+            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            instance = created;
         }
         return instance;
     }
@@ -863,45 +863,45 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if(instance == null)
                 {
-                    global::S.Vector3 _tmp = new global::S.Vector3();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.Vector3 created = new global::S.Vector3();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 instance.x = reader.ReadSingle();
                 break;
             case 2:
                 if(instance == null)
                 {
-                    global::S.Vector3 _tmp = new global::S.Vector3();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.Vector3 created = new global::S.Vector3();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 instance.y = reader.ReadSingle();
                 break;
             case 3:
                 if(instance == null)
                 {
-                    global::S.Vector3 _tmp = new global::S.Vector3();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.Vector3 created = new global::S.Vector3();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 instance.z = reader.ReadSingle();
                 break;
             default:
                 if(instance == null)
                 {
-                    global::S.Vector3 _tmp = new global::S.Vector3();
-                    ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-                    instance = _tmp;
+                    global::S.Vector3 created = new global::S.Vector3();
+                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    instance = created;
                 }
                 reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
                 break;
         }
         if(instance == null)
         {
-            global::S.Vector3 _tmp = new global::S.Vector3();
-            ProtoBuf.ProtoReader.NoteObject((object) _tmp, reader);
-            instance = _tmp;
+            global::S.Vector3 created = new global::S.Vector3();
+            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            instance = created;
         }
         return instance;
     }

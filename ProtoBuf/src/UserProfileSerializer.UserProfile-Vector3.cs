@@ -15,90 +15,90 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             // The default model 0 is not written at all. A reader therefore leaves activeCar at
             // the value a new UserProfile has. The header byte for field 3 as a varint is (3 << 3)
             // | 0 = 24.
-            if(val != (global::S.CarModel) 0)
+            if(val != global::S.CarModel.CAR_MODEL_PATRIOT)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 switch(val)
                 {
-                    case (global::S.CarModel) 0:
+                    case global::S.CarModel.CAR_MODEL_PATRIOT:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
                         break;
-                    case (global::S.CarModel) 1:
+                    case global::S.CarModel.CAR_MODEL_RAPTOR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
                         break;
-                    case (global::S.CarModel) 2:
+                    case global::S.CarModel.CAR_MODEL_TRUCK:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
                         break;
-                    case (global::S.CarModel) 3:
+                    case global::S.CarModel.CAR_MODEL_RX7:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
                         break;
-                    case (global::S.CarModel) 4:
+                    case global::S.CarModel.CAR_MODEL_RX8:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
                         break;
-                    case (global::S.CarModel) 5:
+                    case global::S.CarModel.CAR_MODEL_WRX:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
                         break;
-                    case (global::S.CarModel) 6:
+                    case global::S.CarModel.CAR_MODEL_STI:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
                         break;
-                    case (global::S.CarModel) 7:
+                    case global::S.CarModel.CAR_MODEL_BRZ:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
                         break;
-                    case (global::S.CarModel) 8:
+                    case global::S.CarModel.CAR_MODEL_EVO:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
                         break;
-                    case (global::S.CarModel) 9:
+                    case global::S.CarModel.CAR_MODEL_ECLIPSE:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
                         break;
-                    case (global::S.CarModel) 10:
+                    case global::S.CarModel.CAR_MODEL_ECLIPSEGST:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
                         break;
-                    case (global::S.CarModel) 11:
+                    case global::S.CarModel.CAR_MODEL_GALANT:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
                         break;
-                    case (global::S.CarModel) 12:
+                    case global::S.CarModel.CAR_MODEL_LANCER:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
                         break;
-                    case (global::S.CarModel) 13:
+                    case global::S.CarModel.CAR_MODEL_LANCERGSR:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
                         break;
-                    case (global::S.CarModel) 14:
+                    case global::S.CarModel.CAR_MODEL_MIRAGE:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer);
                         break;
-                    case (global::S.CarModel) 15:
+                    case global::S.CarModel.CAR_MODEL_PAJERO:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer);
                         break;
-                    case (global::S.CarModel) 16:
+                    case global::S.CarModel.CAR_MODEL_NISSAN350Z:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 16, writer);
                         break;
-                    case (global::S.CarModel) 17:
+                    case global::S.CarModel.CAR_MODEL_NISSAN370Z:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer);
                         break;
-                    case (global::S.CarModel) 18:
+                    case global::S.CarModel.CAR_MODEL_NISSANFUGATAXI:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer);
                         break;
-                    case (global::S.CarModel) 19:
+                    case global::S.CarModel.CAR_MODEL_NISSANGTRPOLICE:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer);
                         break;
-                    case (global::S.CarModel) 20:
+                    case global::S.CarModel.CAR_MODEL_NISSANSKYLINE:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 20, writer);
                         break;
-                    case (global::S.CarModel) 21:
+                    case global::S.CarModel.CAR_MODEL_NISSANMARCH:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 21, writer);
                         break;
-                    case (global::S.CarModel) 22:
+                    case global::S.CarModel.CAR_MODEL_NISSANS13:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 22, writer);
                         break;
-                    case (global::S.CarModel) 23:
+                    case global::S.CarModel.CAR_MODEL_NISSANR34:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 23, writer);
                         break;
-                    case (global::S.CarModel) 24:
+                    case global::S.CarModel.CAR_MODEL_NISSANAXELA:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 24, writer);
                         break;
-                    case (global::S.CarModel) 25:
+                    case global::S.CarModel.CAR_MODEL_NISSANMARCHSTREETAX:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 25, writer);
                         break;
-                    case (global::S.CarModel) 26:
+                    case global::S.CarModel.CAR_MODEL_NISSANSILVIAS13:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 26, writer);
                         break;
                     // Only the values 0 to 26 can be written. Any other cast value throws here,
@@ -303,85 +303,85 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     switch(rawValue)
                     {
                         case 0:
-                            val = (global::S.CarModel) 0;
+                            val = global::S.CarModel.CAR_MODEL_PATRIOT;
                             break;
                         case 1:
-                            val = (global::S.CarModel) 1;
+                            val = global::S.CarModel.CAR_MODEL_RAPTOR;
                             break;
                         case 2:
-                            val = (global::S.CarModel) 2;
+                            val = global::S.CarModel.CAR_MODEL_TRUCK;
                             break;
                         case 3:
-                            val = (global::S.CarModel) 3;
+                            val = global::S.CarModel.CAR_MODEL_RX7;
                             break;
                         case 4:
-                            val = (global::S.CarModel) 4;
+                            val = global::S.CarModel.CAR_MODEL_RX8;
                             break;
                         case 5:
-                            val = (global::S.CarModel) 5;
+                            val = global::S.CarModel.CAR_MODEL_WRX;
                             break;
                         case 6:
-                            val = (global::S.CarModel) 6;
+                            val = global::S.CarModel.CAR_MODEL_STI;
                             break;
                         case 7:
-                            val = (global::S.CarModel) 7;
+                            val = global::S.CarModel.CAR_MODEL_BRZ;
                             break;
                         case 8:
-                            val = (global::S.CarModel) 8;
+                            val = global::S.CarModel.CAR_MODEL_EVO;
                             break;
                         case 9:
-                            val = (global::S.CarModel) 9;
+                            val = global::S.CarModel.CAR_MODEL_ECLIPSE;
                             break;
                         case 10:
-                            val = (global::S.CarModel) 10;
+                            val = global::S.CarModel.CAR_MODEL_ECLIPSEGST;
                             break;
                         case 11:
-                            val = (global::S.CarModel) 11;
+                            val = global::S.CarModel.CAR_MODEL_GALANT;
                             break;
                         case 12:
-                            val = (global::S.CarModel) 12;
+                            val = global::S.CarModel.CAR_MODEL_LANCER;
                             break;
                         case 13:
-                            val = (global::S.CarModel) 13;
+                            val = global::S.CarModel.CAR_MODEL_LANCERGSR;
                             break;
                         case 14:
-                            val = (global::S.CarModel) 14;
+                            val = global::S.CarModel.CAR_MODEL_MIRAGE;
                             break;
                         case 15:
-                            val = (global::S.CarModel) 15;
+                            val = global::S.CarModel.CAR_MODEL_PAJERO;
                             break;
                         case 16:
-                            val = (global::S.CarModel) 16;
+                            val = global::S.CarModel.CAR_MODEL_NISSAN350Z;
                             break;
                         case 17:
-                            val = (global::S.CarModel) 17;
+                            val = global::S.CarModel.CAR_MODEL_NISSAN370Z;
                             break;
                         case 18:
-                            val = (global::S.CarModel) 18;
+                            val = global::S.CarModel.CAR_MODEL_NISSANFUGATAXI;
                             break;
                         case 19:
-                            val = (global::S.CarModel) 19;
+                            val = global::S.CarModel.CAR_MODEL_NISSANGTRPOLICE;
                             break;
                         case 20:
-                            val = (global::S.CarModel) 20;
+                            val = global::S.CarModel.CAR_MODEL_NISSANSKYLINE;
                             break;
                         case 21:
-                            val = (global::S.CarModel) 21;
+                            val = global::S.CarModel.CAR_MODEL_NISSANMARCH;
                             break;
                         case 22:
-                            val = (global::S.CarModel) 22;
+                            val = global::S.CarModel.CAR_MODEL_NISSANS13;
                             break;
                         case 23:
-                            val = (global::S.CarModel) 23;
+                            val = global::S.CarModel.CAR_MODEL_NISSANR34;
                             break;
                         case 24:
-                            val = (global::S.CarModel) 24;
+                            val = global::S.CarModel.CAR_MODEL_NISSANAXELA;
                             break;
                         case 25:
-                            val = (global::S.CarModel) 25;
+                            val = global::S.CarModel.CAR_MODEL_NISSANMARCHSTREETAX;
                             break;
                         case 26:
-                            val = (global::S.CarModel) 26;
+                            val = global::S.CarModel.CAR_MODEL_NISSANSILVIAS13;
                             break;
                         // A stored number outside 0 to 26 throws. The assignment after the throw
                         // only satisfies definite assignment and is never reached with a result.

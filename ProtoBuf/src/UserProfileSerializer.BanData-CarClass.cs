@@ -7,7 +7,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(S.BanData obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted, because this writer knows only the base layout and
         // would silently drop fields a derived type adds.
-        if ((object)obj.GetType() != (object)typeof(S.BanData)) {
+        if (obj.GetType() != typeof(S.BanData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.BanData), obj.GetType());
         }
         S.BanType banType = obj.banType;
@@ -58,7 +58,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 1:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.BanData created = new S.BanData();
                         // Registers the new instance with the reader before any field is filled,
                         // which the reader's object tracking relies on.
@@ -76,7 +76,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     obj.banType = banType;
                     continue;
                 case 2:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.BanData created = new S.BanData();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -88,7 +88,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     continue;
                 case 3:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.BanData created = new S.BanData();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -97,7 +97,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     obj.startTimestamp = startTimestamp;
                     continue;
                 case 4:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.BanData created = new S.BanData();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -108,7 +108,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
             }
             // Any field number not listed above lands here and is kept as extension data instead
             // of being skipped.
-            if((object)obj == null) {
+            if(obj == null) {
                 S.BanData created = new S.BanData();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
@@ -117,7 +117,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         }
         // An empty message still yields a fresh, registered instance, so callers never get null
         // back.
-        if((object)obj == null) {
+        if(obj == null) {
             S.BanData created = new S.BanData();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
@@ -182,7 +182,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
     /// Fields are written in ascending number order: stars 1, isNew 2, id 3.
     /// </summary>
     private static void Write(S.CampaignRaceState obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(S.CampaignRaceState)) {
+        if (obj.GetType() != typeof(S.CampaignRaceState)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.CampaignRaceState), obj.GetType());
         }
         int stars = obj.stars;
@@ -215,7 +215,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 1:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.CampaignRaceState created = new S.CampaignRaceState();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -224,7 +224,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     obj.stars = stars;
                     continue;
                 case 2:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.CampaignRaceState created = new S.CampaignRaceState();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -233,7 +233,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     obj.isNew = isNew;
                     continue;
                 case 3:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.CampaignRaceState created = new S.CampaignRaceState();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -242,14 +242,14 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     obj.id = id;
                     continue;
             }
-            if((object)obj == null) {
+            if(obj == null) {
                 S.CampaignRaceState created = new S.CampaignRaceState();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             reader.AppendExtensionData(obj);
         }
-        if((object)obj == null) {
+        if(obj == null) {
             S.CampaignRaceState created = new S.CampaignRaceState();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
@@ -261,7 +261,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
     /// are kept through extension data.
     /// </summary>
     private static void Write(S.Car obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(S.Car)) {
+        if (obj.GetType() != typeof(S.Car)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S.Car), obj.GetType());
         }
         System.Collections.Generic.List<S.TuningElementData> ownedParts = obj.ownedParts;
@@ -399,7 +399,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 5:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -426,7 +426,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     continue;
                 case 6:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -447,7 +447,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     continue;
                 case 8:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -468,7 +468,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     continue;
                 case 9:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -509,7 +509,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     obj.model = model;
                     continue;
                 case 12:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -530,7 +530,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     continue;
                 case 13:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -551,7 +551,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     continue;
                 case 14:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -572,7 +572,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     continue;
                 case 15:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -583,7 +583,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     obj.curDamage = curDamage;
                     continue;
                 case 16:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -592,7 +592,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     obj.repairStartTimeStamp = repairStartTimeStamp;
                     continue;
                 case 17:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -601,7 +601,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                     obj.damageBeforeRepairStart = damageBeforeRepairStart;
                     continue;
                 case 18:
-                    if((object)obj == null) {
+                    if(obj == null) {
                         S.Car created = new S.Car();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
@@ -612,7 +612,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
             }
             // Unknown field numbers are preserved here so that a later write can re-emit them
             // unchanged.
-            if((object)obj == null) {
+            if(obj == null) {
                 S.Car created = new S.Car();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
@@ -620,7 +620,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
             reader.AppendExtensionData(obj);
         }
         // A car message with no fields at all still produces a new, registered car.
-        if((object)obj == null) {
+        if(obj == null) {
             S.Car created = new S.Car();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;

@@ -14,33 +14,33 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj) {
-		case global::S.CarModel.CAR_MODEL_PATRIOT: ProtoWriter.WriteInt32((int)0, writer); break;
-		case global::S.CarModel.CAR_MODEL_RAPTOR: ProtoWriter.WriteInt32((int)1, writer); break;
-		case global::S.CarModel.CAR_MODEL_TRUCK: ProtoWriter.WriteInt32((int)2, writer); break;
-		case global::S.CarModel.CAR_MODEL_RX7: ProtoWriter.WriteInt32((int)3, writer); break;
-		case global::S.CarModel.CAR_MODEL_RX8: ProtoWriter.WriteInt32((int)4, writer); break;
-		case global::S.CarModel.CAR_MODEL_WRX: ProtoWriter.WriteInt32((int)5, writer); break;
-		case global::S.CarModel.CAR_MODEL_STI: ProtoWriter.WriteInt32((int)6, writer); break;
-		case global::S.CarModel.CAR_MODEL_BRZ: ProtoWriter.WriteInt32((int)7, writer); break;
-		case global::S.CarModel.CAR_MODEL_EVO: ProtoWriter.WriteInt32((int)8, writer); break;
-		case global::S.CarModel.CAR_MODEL_ECLIPSE: ProtoWriter.WriteInt32((int)9, writer); break;
-		case global::S.CarModel.CAR_MODEL_ECLIPSEGST: ProtoWriter.WriteInt32((int)10, writer); break;
-		case global::S.CarModel.CAR_MODEL_GALANT: ProtoWriter.WriteInt32((int)11, writer); break;
-		case global::S.CarModel.CAR_MODEL_LANCER: ProtoWriter.WriteInt32((int)12, writer); break;
-		case global::S.CarModel.CAR_MODEL_LANCERGSR: ProtoWriter.WriteInt32((int)13, writer); break;
-		case global::S.CarModel.CAR_MODEL_MIRAGE: ProtoWriter.WriteInt32((int)14, writer); break;
-		case global::S.CarModel.CAR_MODEL_PAJERO: ProtoWriter.WriteInt32((int)15, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSAN350Z: ProtoWriter.WriteInt32((int)16, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSAN370Z: ProtoWriter.WriteInt32((int)17, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSANFUGATAXI: ProtoWriter.WriteInt32((int)18, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSANGTRPOLICE: ProtoWriter.WriteInt32((int)19, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSANSKYLINE: ProtoWriter.WriteInt32((int)20, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSANMARCH: ProtoWriter.WriteInt32((int)21, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSANS13: ProtoWriter.WriteInt32((int)22, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSANR34: ProtoWriter.WriteInt32((int)23, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSANAXELA: ProtoWriter.WriteInt32((int)24, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSANMARCHSTREETAX: ProtoWriter.WriteInt32((int)25, writer); break;
-		case global::S.CarModel.CAR_MODEL_NISSANSILVIAS13: ProtoWriter.WriteInt32((int)26, writer); break;
+		case global::S.CarModel.CAR_MODEL_PATRIOT: ProtoWriter.WriteInt32(0, writer); break;
+		case global::S.CarModel.CAR_MODEL_RAPTOR: ProtoWriter.WriteInt32(1, writer); break;
+		case global::S.CarModel.CAR_MODEL_TRUCK: ProtoWriter.WriteInt32(2, writer); break;
+		case global::S.CarModel.CAR_MODEL_RX7: ProtoWriter.WriteInt32(3, writer); break;
+		case global::S.CarModel.CAR_MODEL_RX8: ProtoWriter.WriteInt32(4, writer); break;
+		case global::S.CarModel.CAR_MODEL_WRX: ProtoWriter.WriteInt32(5, writer); break;
+		case global::S.CarModel.CAR_MODEL_STI: ProtoWriter.WriteInt32(6, writer); break;
+		case global::S.CarModel.CAR_MODEL_BRZ: ProtoWriter.WriteInt32(7, writer); break;
+		case global::S.CarModel.CAR_MODEL_EVO: ProtoWriter.WriteInt32(8, writer); break;
+		case global::S.CarModel.CAR_MODEL_ECLIPSE: ProtoWriter.WriteInt32(9, writer); break;
+		case global::S.CarModel.CAR_MODEL_ECLIPSEGST: ProtoWriter.WriteInt32(10, writer); break;
+		case global::S.CarModel.CAR_MODEL_GALANT: ProtoWriter.WriteInt32(11, writer); break;
+		case global::S.CarModel.CAR_MODEL_LANCER: ProtoWriter.WriteInt32(12, writer); break;
+		case global::S.CarModel.CAR_MODEL_LANCERGSR: ProtoWriter.WriteInt32(13, writer); break;
+		case global::S.CarModel.CAR_MODEL_MIRAGE: ProtoWriter.WriteInt32(14, writer); break;
+		case global::S.CarModel.CAR_MODEL_PAJERO: ProtoWriter.WriteInt32(15, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSAN350Z: ProtoWriter.WriteInt32(16, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSAN370Z: ProtoWriter.WriteInt32(17, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANFUGATAXI: ProtoWriter.WriteInt32(18, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANGTRPOLICE: ProtoWriter.WriteInt32(19, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANSKYLINE: ProtoWriter.WriteInt32(20, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANMARCH: ProtoWriter.WriteInt32(21, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANS13: ProtoWriter.WriteInt32(22, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANR34: ProtoWriter.WriteInt32(23, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANAXELA: ProtoWriter.WriteInt32(24, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANMARCHSTREETAX: ProtoWriter.WriteInt32(25, writer); break;
+		case global::S.CarModel.CAR_MODEL_NISSANSILVIAS13: ProtoWriter.WriteInt32(26, writer); break;
 		default:
 			ProtoWriter.ThrowEnumException(writer, obj);
 			break;
@@ -116,12 +116,12 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				switch (val) {
-				case global::S.DecalType.DECAL_UP_LEFT: ProtoWriter.WriteInt32((int)0, writer); break;
-				case global::S.DecalType.DECAL_UP: ProtoWriter.WriteInt32((int)1, writer); break;
-				case global::S.DecalType.DECAL_UP_RIGHT: ProtoWriter.WriteInt32((int)2, writer); break;
-				case global::S.DecalType.DECAL_DOWN_LEFT: ProtoWriter.WriteInt32((int)3, writer); break;
-				case global::S.DecalType.DECAL_DOWN: ProtoWriter.WriteInt32((int)4, writer); break;
-				case global::S.DecalType.DECAL_DOWN_RIGHT: ProtoWriter.WriteInt32((int)5, writer); break;
+				case global::S.DecalType.DECAL_UP_LEFT: ProtoWriter.WriteInt32(0, writer); break;
+				case global::S.DecalType.DECAL_UP: ProtoWriter.WriteInt32(1, writer); break;
+				case global::S.DecalType.DECAL_UP_RIGHT: ProtoWriter.WriteInt32(2, writer); break;
+				case global::S.DecalType.DECAL_DOWN_LEFT: ProtoWriter.WriteInt32(3, writer); break;
+				case global::S.DecalType.DECAL_DOWN: ProtoWriter.WriteInt32(4, writer); break;
+				case global::S.DecalType.DECAL_DOWN_RIGHT: ProtoWriter.WriteInt32(5, writer); break;
 				default:
 					ProtoWriter.ThrowEnumException(writer, val);
 					break;
@@ -152,7 +152,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		}
 		// Fields this model does not know were kept during Read and are written back last, so a
 		// round trip through an older build does not drop them.
-		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Merges into obj when one is given; otherwise the object is created lazily on the first
@@ -199,7 +199,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 						// repeated embedded messages.
 						var oldOffset = newObj.offset;
 						SubItemToken offsetToken = ProtoReader.StartSubItem(reader);
-						global::S.Vector2 readOffset = (global::S.Vector2) UserProfileSerializer.Read(oldOffset, reader);
+						global::S.Vector2 readOffset = UserProfileSerializer.Read(oldOffset, reader);
 						ProtoReader.EndSubItem(offsetToken, reader);
 						global::S.Vector2 newOffsetValue = readOffset;
 						// A null result keeps the existing offset rather than clearing it.
@@ -211,7 +211,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					{
 						var oldSize = newObj.size;
 						SubItemToken sizeToken = ProtoReader.StartSubItem(reader);
-						global::S.Vector2 readSize = (global::S.Vector2) UserProfileSerializer.Read(oldSize, reader);
+						global::S.Vector2 readSize = UserProfileSerializer.Read(oldSize, reader);
 						ProtoReader.EndSubItem(sizeToken, reader);
 						global::S.Vector2 newSizeValue = readSize;
 						if(newSizeValue != null) newObj.size = newSizeValue;
@@ -221,7 +221,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
 					// Any unrecognised field number is stored as extension data so Write can
 					// append it again.
-					reader.AppendExtensionData((IExtensible) newObj);
+					reader.AppendExtensionData(newObj);
 					break;
 			}
 		}
@@ -259,7 +259,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Merges into obj when given. Both sub-messages merge into their existing values, so a second
@@ -278,7 +278,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					{
 						var oldTuningData = newObj.tuningData;
 						SubItemToken tuningDataToken = ProtoReader.StartSubItem(reader);
-						global::S.TuningElementData readTuningData = (global::S.TuningElementData) UserProfileSerializer.Read(oldTuningData, reader);
+						global::S.TuningElementData readTuningData = UserProfileSerializer.Read(oldTuningData, reader);
 						ProtoReader.EndSubItem(tuningDataToken, reader);
 						global::S.TuningElementData newTuningDataValue = readTuningData;
 						if(newTuningDataValue != null) newObj.tuningData = newTuningDataValue;
@@ -289,7 +289,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					{
 						var oldDecalData = newObj.decalData;
 						SubItemToken decalDataToken = ProtoReader.StartSubItem(reader);
-						global::S.DecalData readDecalData = (global::S.DecalData) UserProfileSerializer.Read(oldDecalData, reader);
+						global::S.DecalData readDecalData = UserProfileSerializer.Read(oldDecalData, reader);
 						ProtoReader.EndSubItem(decalDataToken, reader);
 						global::S.DecalData newDecalDataValue = readDecalData;
 						if(newDecalDataValue != null) newObj.decalData = newDecalDataValue;
@@ -297,7 +297,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					break;
 				default:
 					if(newObj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); newObj = created; }
-					reader.AppendExtensionData((IExtensible) newObj);
+					reader.AppendExtensionData(newObj);
 					break;
 			}
 		}
@@ -313,12 +313,12 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj) {
-		case global::S.DecalType.DECAL_UP_LEFT: ProtoWriter.WriteInt32((int)0, writer); break;
-		case global::S.DecalType.DECAL_UP: ProtoWriter.WriteInt32((int)1, writer); break;
-		case global::S.DecalType.DECAL_UP_RIGHT: ProtoWriter.WriteInt32((int)2, writer); break;
-		case global::S.DecalType.DECAL_DOWN_LEFT: ProtoWriter.WriteInt32((int)3, writer); break;
-		case global::S.DecalType.DECAL_DOWN: ProtoWriter.WriteInt32((int)4, writer); break;
-		case global::S.DecalType.DECAL_DOWN_RIGHT: ProtoWriter.WriteInt32((int)5, writer); break;
+		case global::S.DecalType.DECAL_UP_LEFT: ProtoWriter.WriteInt32(0, writer); break;
+		case global::S.DecalType.DECAL_UP: ProtoWriter.WriteInt32(1, writer); break;
+		case global::S.DecalType.DECAL_UP_RIGHT: ProtoWriter.WriteInt32(2, writer); break;
+		case global::S.DecalType.DECAL_DOWN_LEFT: ProtoWriter.WriteInt32(3, writer); break;
+		case global::S.DecalType.DECAL_DOWN: ProtoWriter.WriteInt32(4, writer); break;
+		case global::S.DecalType.DECAL_DOWN_RIGHT: ProtoWriter.WriteInt32(5, writer); break;
 		default:
 			ProtoWriter.ThrowEnumException(writer, obj);
 			break;
@@ -351,7 +351,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		if(obj.GetType() != typeof(global::S.EmptyResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::S.EmptyResponse), obj.GetType());
 		
 		
-		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Every field is unknown here and goes to extension data. Zero bytes of input still yield a
@@ -367,7 +367,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			{
 				default:
 					if(newObj == null) { global::S.EmptyResponse created = new global::S.EmptyResponse(); ProtoReader.NoteObject(created, reader); newObj = created; }
-					reader.AppendExtensionData((IExtensible) newObj);
+					reader.AppendExtensionData(newObj);
 					break;
 			}
 		}
@@ -388,7 +388,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}
-		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::S.GetExpInSeason Read(global::S.GetExpInSeason obj, ProtoReader reader)
 	{
@@ -405,7 +405,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					break;
 				default:
 					if(newObj == null) { global::S.GetExpInSeason created = new global::S.GetExpInSeason(); ProtoReader.NoteObject(created, reader); newObj = created; }
-					reader.AppendExtensionData((IExtensible) newObj);
+					reader.AppendExtensionData(newObj);
 					break;
 			}
 		}
@@ -435,13 +435,13 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				switch (val) {
-				case global::S.Header.NetworkType.HTTP: ProtoWriter.WriteInt32((int)0, writer); break;
-				case global::S.Header.NetworkType.LIVE: ProtoWriter.WriteInt32((int)1, writer); break;
-				case global::S.Header.NetworkType.PERF: ProtoWriter.WriteInt32((int)2, writer); break;
-				case global::S.Header.NetworkType.STAGE: ProtoWriter.WriteInt32((int)3, writer); break;
-				case global::S.Header.NetworkType.PS4_TEST_SERVER: ProtoWriter.WriteInt32((int)4, writer); break;
-				case global::S.Header.NetworkType.ARPT: ProtoWriter.WriteInt32((int)5, writer); break;
-				case global::S.Header.NetworkType.PREP: ProtoWriter.WriteInt32((int)6, writer); break;
+				case global::S.Header.NetworkType.HTTP: ProtoWriter.WriteInt32(0, writer); break;
+				case global::S.Header.NetworkType.LIVE: ProtoWriter.WriteInt32(1, writer); break;
+				case global::S.Header.NetworkType.PERF: ProtoWriter.WriteInt32(2, writer); break;
+				case global::S.Header.NetworkType.STAGE: ProtoWriter.WriteInt32(3, writer); break;
+				case global::S.Header.NetworkType.PS4_TEST_SERVER: ProtoWriter.WriteInt32(4, writer); break;
+				case global::S.Header.NetworkType.ARPT: ProtoWriter.WriteInt32(5, writer); break;
+				case global::S.Header.NetworkType.PREP: ProtoWriter.WriteInt32(6, writer); break;
 				default:
 					ProtoWriter.ThrowEnumException(writer, val);
 					break;
@@ -456,7 +456,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, writer);
 			}
 		}
-		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::S.Header Read(global::S.Header obj, ProtoReader reader)
 	{
@@ -496,7 +496,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					break;
 				default:
 					if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
-					reader.AppendExtensionData((IExtensible) newObj);
+					reader.AppendExtensionData(newObj);
 					break;
 			}
 		}
@@ -512,13 +512,13 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj) {
-		case global::S.Header.NetworkType.HTTP: ProtoWriter.WriteInt32((int)0, writer); break;
-		case global::S.Header.NetworkType.LIVE: ProtoWriter.WriteInt32((int)1, writer); break;
-		case global::S.Header.NetworkType.PERF: ProtoWriter.WriteInt32((int)2, writer); break;
-		case global::S.Header.NetworkType.STAGE: ProtoWriter.WriteInt32((int)3, writer); break;
-		case global::S.Header.NetworkType.PS4_TEST_SERVER: ProtoWriter.WriteInt32((int)4, writer); break;
-		case global::S.Header.NetworkType.ARPT: ProtoWriter.WriteInt32((int)5, writer); break;
-		case global::S.Header.NetworkType.PREP: ProtoWriter.WriteInt32((int)6, writer); break;
+		case global::S.Header.NetworkType.HTTP: ProtoWriter.WriteInt32(0, writer); break;
+		case global::S.Header.NetworkType.LIVE: ProtoWriter.WriteInt32(1, writer); break;
+		case global::S.Header.NetworkType.PERF: ProtoWriter.WriteInt32(2, writer); break;
+		case global::S.Header.NetworkType.STAGE: ProtoWriter.WriteInt32(3, writer); break;
+		case global::S.Header.NetworkType.PS4_TEST_SERVER: ProtoWriter.WriteInt32(4, writer); break;
+		case global::S.Header.NetworkType.ARPT: ProtoWriter.WriteInt32(5, writer); break;
+		case global::S.Header.NetworkType.PREP: ProtoWriter.WriteInt32(6, writer); break;
 		default:
 			ProtoWriter.ThrowEnumException(writer, obj);
 			break;
@@ -555,8 +555,8 @@ public sealed partial class UserProfileSerializer : TypeModel {
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				switch (val) {
-				case global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED: ProtoWriter.WriteInt32((int)0, writer); break;
-				case global::S.NewsEventType.WIN_SEASON: ProtoWriter.WriteInt32((int)1, writer); break;
+				case global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED: ProtoWriter.WriteInt32(0, writer); break;
+				case global::S.NewsEventType.WIN_SEASON: ProtoWriter.WriteInt32(1, writer); break;
 				default:
 					ProtoWriter.ThrowEnumException(writer, val);
 					break;
@@ -594,6 +594,6 @@ public sealed partial class UserProfileSerializer : TypeModel {
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		if (obj is IExtensible) ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

@@ -23,9 +23,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 				// The raw number is checked before it is stored, so only the listed members can
 				// reach obj.type. Any other number throws instead of becoming an out-of-range
 				// enum.
-				switch((int)value){
-				case (int)global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED:
-				case (int)global::S.NewsEventType.WIN_SEASON:
+				switch(value){
+				case global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED:
+				case global::S.NewsEventType.WIN_SEASON:
 					break;
 				default:
 					source.ThrowEnumException(typeof(S.NewsEventType), (int)value);
@@ -79,17 +79,17 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	static void Write(S.NewsEventGiftType value, ProtoBuf.ProtoWriter dest){
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch((int)value){
-		case (int)global::S.NewsEventGiftType.NewsEventGiftType_Coin:
+		switch(value){
+		case global::S.NewsEventGiftType.NewsEventGiftType_Coin:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
-		case (int)global::S.NewsEventGiftType.NewsEventGiftType_Car:
+		case global::S.NewsEventGiftType.NewsEventGiftType_Car:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
-		case (int)global::S.NewsEventGiftType.NewsEventGiftType_Card:
+		case global::S.NewsEventGiftType.NewsEventGiftType_Card:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			return;
-		case (int)global::S.NewsEventGiftType.NewsEventGiftType_Nitro:
+		case global::S.NewsEventGiftType.NewsEventGiftType_Nitro:
 			ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			return;
 		}
@@ -127,17 +127,17 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 		// absent field 1 reads back as Coin. The Coin case inside the switch can never run here.
 		if(val_type != global::S.NewsEventGiftType.NewsEventGiftType_Coin) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			switch((int)val_type){
-			case (int)global::S.NewsEventGiftType.NewsEventGiftType_Coin:
+			switch(val_type){
+			case global::S.NewsEventGiftType.NewsEventGiftType_Coin:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case (int)global::S.NewsEventGiftType.NewsEventGiftType_Car:
+			case global::S.NewsEventGiftType.NewsEventGiftType_Car:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case (int)global::S.NewsEventGiftType.NewsEventGiftType_Card:
+			case global::S.NewsEventGiftType.NewsEventGiftType_Card:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case (int)global::S.NewsEventGiftType.NewsEventGiftType_Nitro:
+			case global::S.NewsEventGiftType.NewsEventGiftType_Nitro:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -162,11 +162,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 			case 1:
 				if(obj==null) { obj = new S.NewsEventReceiveGift(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
 				value = (S.NewsEventGiftType)source.ReadInt32();
-				switch((int)value){
-				case (int)global::S.NewsEventGiftType.NewsEventGiftType_Coin:
-				case (int)global::S.NewsEventGiftType.NewsEventGiftType_Car:
-				case (int)global::S.NewsEventGiftType.NewsEventGiftType_Card:
-				case (int)global::S.NewsEventGiftType.NewsEventGiftType_Nitro:
+				switch(value){
+				case global::S.NewsEventGiftType.NewsEventGiftType_Coin:
+				case global::S.NewsEventGiftType.NewsEventGiftType_Car:
+				case global::S.NewsEventGiftType.NewsEventGiftType_Card:
+				case global::S.NewsEventGiftType.NewsEventGiftType_Nitro:
 					break;
 				default:
 					source.ThrowEnumException(typeof(S.NewsEventGiftType), (int)value);
@@ -192,11 +192,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	static void Write(S.NewsEventType value, ProtoBuf.ProtoWriter dest){
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		switch((int)value){
-		case (int)global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED:
+		switch(value){
+		case global::S.NewsEventType.NEWS_EVENT_TYPE_NOT_SPECIFIED:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			return;
-		case (int)global::S.NewsEventType.WIN_SEASON:
+		case global::S.NewsEventType.WIN_SEASON:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			return;
 		}
@@ -377,17 +377,17 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 		// before a byte of payload is written, although the field header has already gone out.
 		if(val_activeBankOffer != global::S.BankSpecialOffers.FTUE_SO_ID_10000) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
-			switch((int)val_activeBankOffer){
-			case (int)global::S.BankSpecialOffers.FTUE_SO_ID_10000:
+			switch(val_activeBankOffer){
+			case global::S.BankSpecialOffers.FTUE_SO_ID_10000:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case (int)global::S.BankSpecialOffers.FTUE_SO_ID_11000:
+			case global::S.BankSpecialOffers.FTUE_SO_ID_11000:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case (int)global::S.BankSpecialOffers.FTUE_SO_ID_16000:
+			case global::S.BankSpecialOffers.FTUE_SO_ID_16000:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case (int)global::S.BankSpecialOffers.FTUE_SO_ID_32000:
+			case global::S.BankSpecialOffers.FTUE_SO_ID_32000:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -542,11 +542,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 				// As with the other enums, the number is checked against the four offers before it
 				// is assigned.
 				value = (S.BankSpecialOffers)source.ReadInt32();
-				switch((int)value){
-				case (int)global::S.BankSpecialOffers.FTUE_SO_ID_10000:
-				case (int)global::S.BankSpecialOffers.FTUE_SO_ID_11000:
-				case (int)global::S.BankSpecialOffers.FTUE_SO_ID_16000:
-				case (int)global::S.BankSpecialOffers.FTUE_SO_ID_32000:
+				switch(value){
+				case global::S.BankSpecialOffers.FTUE_SO_ID_10000:
+				case global::S.BankSpecialOffers.FTUE_SO_ID_11000:
+				case global::S.BankSpecialOffers.FTUE_SO_ID_16000:
+				case global::S.BankSpecialOffers.FTUE_SO_ID_32000:
 					break;
 				default:
 					source.ThrowEnumException(typeof(S.BankSpecialOffers), (int)value);

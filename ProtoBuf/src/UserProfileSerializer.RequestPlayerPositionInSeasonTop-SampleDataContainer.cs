@@ -83,7 +83,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	private static void Write(global::S.RequestPlayerPositionInTrackTop obj, ProtoWriter dest) {
 		// Only the exact type is accepted, because a subclass could carry fields this writer does
 		// not encode.
-		if ((object)obj.GetType() != typeof(global::S.RequestPlayerPositionInTrackTop)) {
+		if (obj.GetType() != typeof(global::S.RequestPlayerPositionInTrackTop)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.RequestPlayerPositionInTrackTop), obj.GetType());
 		}
 		if (obj.onlyFriends) {
@@ -179,7 +179,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// track name are all skipped.
 	/// </summary>
 	private static void Write(global::S.RequestTrackRecords obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::S.RequestTrackRecords)) {
+		if (obj.GetType() != typeof(global::S.RequestTrackRecords)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.RequestTrackRecords), obj.GetType());
 		}
 		// Row values are int32 varints. For example, 300 takes two bytes, but a negative value
@@ -366,7 +366,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// extension data.
 	/// </summary>
 	private static void Write(global::S.ResponseExpTop obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::S.ResponseExpTop)) {
+		if (obj.GetType() != typeof(global::S.ResponseExpTop)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.ResponseExpTop), obj.GetType());
 		}
 		global::System.Collections.Generic.List<global::S.ResponseExpTopRow> rows = obj.rows;
@@ -432,7 +432,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// player id costs just the id's bytes.
 	/// </summary>
 	private static void Write(global::S.ResponseExpTopRow obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::S.ResponseExpTopRow)) {
+		if (obj.GetType() != typeof(global::S.ResponseExpTopRow)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.ResponseExpTopRow), obj.GetType());
 		}
 		string playerId = obj.playerId;
@@ -576,7 +576,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	}
 
 	private static void Write(global::S.ResponseHeader obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::S.ResponseHeader)) {
+		if (obj.GetType() != typeof(global::S.ResponseHeader)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.ResponseHeader), obj.GetType());
 		}
 		global::S.ResponseCode responseCode = obj.responseCode;
@@ -743,7 +743,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// property as it was.
 	/// </summary>
 	private static void Write(global::S.SampleData obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::S.SampleData)) {
+		if (obj.GetType() != typeof(global::S.SampleData)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.SampleData), obj.GetType());
 		}
 		global::S.Vector3 position = obj.position;
@@ -823,7 +823,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// Samples are written under field number 3. This message writes no fields 1 or 2.
 	/// </summary>
 	private static void Write(global::S.SampleDataContainer obj, ProtoWriter dest) {
-		if ((object)obj.GetType() != typeof(global::S.SampleDataContainer)) {
+		if (obj.GetType() != typeof(global::S.SampleDataContainer)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::S.SampleDataContainer), obj.GetType());
 		}
 		global::System.Collections.Generic.List<global::S.SampleData> samples = obj.samples;

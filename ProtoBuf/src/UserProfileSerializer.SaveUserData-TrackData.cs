@@ -9,7 +9,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass throws here instead of being written without
         // its extra members.
-        if ((object) obj.GetType() != (object) typeof (global::S.SaveUserData))
+        if (obj.GetType() != typeof (global::S.SaveUserData))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::S.SaveUserData), obj.GetType());
         global::S.UserProfile userProfile = obj.userProfile;
         // A null profile writes nothing. On read, an absent field 2 leaves whatever userProfile
@@ -19,13 +19,13 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem must stay paired around the nested write, or the length
             // prefix of field 2 is left wrong.
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) userProfile, writer);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(userProfile, writer);
             UserProfileSerializer.Write(userProfile, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
         }
         // Unknown fields kept on read are written back after the known ones, so a round trip does
         // not drop them.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -44,13 +44,13 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if (num != 2)
             {
                 if (obj == null)
-                    ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SaveUserData()), reader);
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SaveUserData(), reader);
+                reader.AppendExtensionData(obj);
             }
             else
             {
                 if (obj == null)
-                    ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SaveUserData()), reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SaveUserData(), reader);
                 // The current profile is passed in so nested fields merge into it. If field 2
                 // occurs twice, both parts land in one profile.
                 global::S.UserProfile oldUserProfile = obj.userProfile;
@@ -65,7 +65,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         }
         // An empty message still yields a default instance, never null.
         if (obj == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SaveUserData()), reader);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SaveUserData(), reader);
         return obj;
     }
 
@@ -75,7 +75,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::S.SecuredInt obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object) obj.GetType() != (object) typeof (global::S.SecuredInt))
+        if (obj.GetType() != typeof (global::S.SecuredInt))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::S.SecuredInt), obj.GetType());
         int sval = obj.sVal;
         if (sval != 0)
@@ -90,7 +90,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(skey, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::S.SecuredInt Read(global::S.SecuredInt obj, ProtoBuf.ProtoReader reader)
@@ -102,30 +102,30 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SecuredInt()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SecuredInt(), reader);
                     // When a field number repeats, the later value overwrites the earlier one.
                     obj.sVal = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SecuredInt()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SecuredInt(), reader);
                     obj.sKey = reader.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SecuredInt()), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SecuredInt(), reader);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SecuredInt()), reader);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SecuredInt(), reader);
         return obj;
     }
 
     private static void Write(global::S.SetExpInSeason obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object) obj.GetType() != (object) typeof (global::S.SetExpInSeason))
+        if (obj.GetType() != typeof (global::S.SetExpInSeason))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::S.SetExpInSeason), obj.GetType());
         int exp = obj.exp;
         if (exp != 0)
@@ -139,7 +139,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(season, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::S.SetExpInSeason Read(global::S.SetExpInSeason obj, ProtoBuf.ProtoReader reader)
@@ -151,23 +151,23 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SetExpInSeason()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SetExpInSeason(), reader);
                     obj.exp = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SetExpInSeason()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SetExpInSeason(), reader);
                     obj.season = reader.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SetExpInSeason()), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SetExpInSeason(), reader);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SetExpInSeason()), reader);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SetExpInSeason(), reader);
         return obj;
     }
 
@@ -176,7 +176,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::S.SetTrackRecord obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object) obj.GetType() != (object) typeof (global::S.SetTrackRecord))
+        if (obj.GetType() != typeof (global::S.SetTrackRecord))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::S.SetTrackRecord), obj.GetType());
         string trackName = obj.trackName;
         // Null and empty are both omitted. After a round trip, an empty name therefore reads back
@@ -189,13 +189,13 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         float time = obj.time;
         // NaN compares unequal to zero and is written. Negative zero compares equal and is
         // omitted.
-        if ((double) time != 0.0)
+        if (time != 0f)
         {
             // Fixed32 always takes four bytes, whatever the value.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
             ProtoBuf.ProtoWriter.WriteSingle(time, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::S.SetTrackRecord Read(global::S.SetTrackRecord obj, ProtoBuf.ProtoReader reader)
@@ -207,7 +207,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SetTrackRecord()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SetTrackRecord(), reader);
                     string trackName = reader.ReadString();
                     // A string is only assigned when one was read, so the existing value is never
                     // replaced with null.
@@ -219,18 +219,18 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 case 2:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SetTrackRecord()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SetTrackRecord(), reader);
                     obj.time = reader.ReadSingle();
                     continue;
                 default:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SetTrackRecord()), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SetTrackRecord(), reader);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.SetTrackRecord()), reader);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::S.SetTrackRecord(), reader);
         return obj;
     }
 
@@ -240,7 +240,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::S.Token obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object) obj.GetType() != (object) typeof (global::S.Token))
+        if (obj.GetType() != typeof (global::S.Token))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::S.Token), obj.GetType());
         int bronze = obj.bronze;
         if (bronze != 0)
@@ -260,7 +260,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(gold, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::S.Token Read(global::S.Token obj, ProtoBuf.ProtoReader reader)
@@ -272,28 +272,28 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.Token()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.Token(), reader);
                     obj.bronze = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.Token()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.Token(), reader);
                     obj.silver = reader.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.Token()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.Token(), reader);
                     obj.gold = reader.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.Token()), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.Token(), reader);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.Token()), reader);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::S.Token(), reader);
         return obj;
     }
 
@@ -303,7 +303,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::S.TrackData obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object) obj.GetType() != (object) typeof (global::S.TrackData))
+        if (obj.GetType() != typeof (global::S.TrackData))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::S.TrackData), obj.GetType());
         int totalTime = obj.totalTime;
         if (totalTime != 0)
@@ -314,7 +314,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         float sampleRate = obj.sampleRate;
         // The same zero rule as time applies to sampleRate: NaN is written and negative zero is
         // not.
-        if ((double) sampleRate != 0.0)
+        if (sampleRate != 0f)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
             ProtoBuf.ProtoWriter.WriteSingle(sampleRate, writer);
@@ -325,7 +325,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         if (samples != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) samples, writer);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(samples, writer);
             UserProfileSerializer.Write(samples, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
         }
@@ -357,11 +357,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         if (car != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) car, writer);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(car, writer);
             UserProfileSerializer.Write(car, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -377,17 +377,17 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.TrackData(), reader);
                     obj.totalTime = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.TrackData(), reader);
                     obj.sampleRate = reader.ReadSingle();
                     continue;
                 case 3:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.TrackData(), reader);
                     // The existing samples object is handed to the nested read. A missing field 3
                     // keeps it, and a present field fills it in rather than replacing it.
                     global::S.SampleDataContainer oldSamples = obj.samples;
@@ -403,7 +403,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 case 4:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.TrackData(), reader);
                     string trackName = reader.ReadString();
                     if (trackName != null)
                     {
@@ -413,7 +413,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 case 5:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.TrackData(), reader);
                     string userId = reader.ReadString();
                     if (userId != null)
                     {
@@ -423,7 +423,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 case 6:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.TrackData(), reader);
                     string userName = reader.ReadString();
                     if (userName != null)
                     {
@@ -433,12 +433,12 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 case 7:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.TrackData(), reader);
                     obj.laps = reader.ReadInt32();
                     continue;
                 case 8:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.TrackData(), reader);
                     // car follows the same merge rule as samples. A null result leaves the current
                     // car in place.
                     global::S.Car oldCar = obj.car;
@@ -454,15 +454,15 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::S.TrackData(), reader);
                     // This covers unknown field numbers, such as any above 8. They are kept for
                     // the next write.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::S.TrackData()), reader);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::S.TrackData(), reader);
         return obj;
     }
 }

@@ -44,6 +44,6 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt64(expendTimeStamp, writer);
         }
         // Unknown fields kept from reading are re-emitted after the known ones.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -9,7 +9,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this method never
         // writes, so it is rejected instead of being silently truncated.
-        if((object)obj.GetType() != (object)typeof(global::S.UserProfile)) ThrowUnexpectedSubtype(typeof(global::S.UserProfile), obj.GetType());
+        if(obj.GetType() != typeof(global::S.UserProfile)) ThrowUnexpectedSubtype(typeof(global::S.UserProfile), obj.GetType());
         {
             global::S.CarModel val = obj.activeCar;
             // The default model 0 is not written at all. A reader therefore leaves activeCar at
@@ -21,85 +21,85 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 switch(val)
                 {
                     case global::S.CarModel.CAR_MODEL_PATRIOT:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_RAPTOR:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_TRUCK:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_RX7:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_RX8:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_WRX:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_STI:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_BRZ:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_EVO:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_ECLIPSE:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_ECLIPSEGST:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_GALANT:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_LANCER:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_LANCERGSR:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_MIRAGE:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_PAJERO:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSAN350Z:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 16, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSAN370Z:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSANFUGATAXI:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSANGTRPOLICE:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSANSKYLINE:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 20, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSANMARCH:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 21, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSANS13:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 22, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSANR34:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 23, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSANAXELA:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 24, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSANMARCHSTREETAX:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 25, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                         break;
                     case global::S.CarModel.CAR_MODEL_NISSANSILVIAS13:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) 26, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                         break;
                     // Only the values 0 to 26 can be written. Any other cast value throws here,
                     // before any bytes of the value are emitted, though the field header has
@@ -126,7 +126,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     // StartSubItem and EndSubItem bracket the nested Write so the nested car's
                     // length prefix can be filled in. Every Start must be matched by its End, in
                     // order.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) car, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(car, writer);
                     // Overload resolution on the static type selects the Car writer. The same name
                     // serves every message type in this class.
                     Write(car, writer);
@@ -143,7 +143,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 {
                     global::S.RaceTime raceTime = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) raceTime, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(raceTime, writer);
                     Write(raceTime, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -154,7 +154,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) val, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
                 Write(val, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -168,7 +168,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((int) val, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
@@ -176,7 +176,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) val, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
                 Write(val, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -186,7 +186,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((int) val, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
@@ -194,7 +194,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((int) val, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
@@ -204,7 +204,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteBoolean((bool) val, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
             }
         }
         {
@@ -212,7 +212,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((int) val, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
@@ -224,7 +224,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 {
                     global::S.NewsEvent newsEvent = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) newsEvent, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(newsEvent, writer);
                     Write(newsEvent, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -237,7 +237,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val != null && val != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString((string) val, writer);
+                ProtoBuf.ProtoWriter.WriteString(val, writer);
             }
         }
         {
@@ -251,7 +251,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     // Campaign entries use field 16. The field number, not the position in this
                     // method, is what the reader matches on.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) campaignRaceState, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(campaignRaceState, writer);
                     Write(campaignRaceState, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
@@ -264,13 +264,13 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             if(val)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteBoolean((bool) val, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
             }
         }
         // Unknown fields kept by the reader are appended after all known fields, so a profile read
         // from newer data and written back keeps fields this code does not understand, though they
         // move to the end.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads the fields of one UserProfile message. When instance is non-null the data merges into
@@ -292,7 +292,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     // are filled, so reference tracking sees the same instance that is being
                     // populated. Every case repeats this lazy creation, because any field may come
                     // first.
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -397,7 +397,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -419,7 +419,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -439,7 +439,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -450,14 +450,14 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     // is assigned back only when it is non-null.
                     var merged = Read(current, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if((object)merged != null) instance.player = merged;
+                    if(merged != null) instance.player = merged;
                 }
                 break;
             case 7:
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 instance.garageSize = reader.ReadInt32();
@@ -466,7 +466,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -474,14 +474,14 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     var merged = Read(current, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if((object)merged != null) instance.sGarageSize = merged;
+                    if(merged != null) instance.sGarageSize = merged;
                 }
                 break;
             case 9:
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 instance.dataVersion = reader.ReadInt32();
@@ -490,7 +490,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 instance.violationCount = reader.ReadInt32();
@@ -499,7 +499,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 instance.isQualityOverrided = reader.ReadBoolean();
@@ -508,7 +508,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 instance.qualityLevel = reader.ReadInt32();
@@ -517,7 +517,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -537,7 +537,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -551,7 +551,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -571,7 +571,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 instance.isDonater = reader.ReadBoolean();
@@ -580,13 +580,13 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UserProfile created = new global::S.UserProfile();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 // Any field number without its own case is kept on the instance as extension data
                 // rather than dropped, so a round trip preserves it. The skipped field number
                 // between 14 and 16 also lands here.
-                reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                reader.AppendExtensionData(instance);
                 break;
         }
         // An empty message or sub-item never enters the loop. This makes sure the caller still
@@ -594,7 +594,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         if(instance == null)
         {
             global::S.UserProfile created = new global::S.UserProfile();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -606,7 +606,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::S.UsersNameDataRequest obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::S.UsersNameDataRequest)) ThrowUnexpectedSubtype(typeof(global::S.UsersNameDataRequest), obj.GetType());
+        if (obj.GetType() != typeof(global::S.UsersNameDataRequest)) ThrowUnexpectedSubtype(typeof(global::S.UsersNameDataRequest), obj.GetType());
         {
             System.Collections.Generic.List<string> val = obj.uids;
             if(val != null)
@@ -616,11 +616,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 {
                     string item = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString((string) item, writer);
+                    ProtoBuf.ProtoWriter.WriteString(item, writer);
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::S.UsersNameDataRequest Read(global::S.UsersNameDataRequest instance, ProtoBuf.ProtoReader reader)
     {
@@ -631,7 +631,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UsersNameDataRequest created = new global::S.UsersNameDataRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -647,16 +647,16 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UsersNameDataRequest created = new global::S.UsersNameDataRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                reader.AppendExtensionData(instance);
                 break;
         }
         if(instance == null)
         {
             global::S.UsersNameDataRequest created = new global::S.UsersNameDataRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -668,7 +668,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::S.UsersNameDataResponse obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::S.UsersNameDataResponse)) ThrowUnexpectedSubtype(typeof(global::S.UsersNameDataResponse), obj.GetType());
+        if (obj.GetType() != typeof(global::S.UsersNameDataResponse)) ThrowUnexpectedSubtype(typeof(global::S.UsersNameDataResponse), obj.GetType());
         {
             System.Collections.Generic.List<string> val = obj.usersName;
             if(val != null)
@@ -678,7 +678,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 {
                     string item = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString((string) item, writer);
+                    ProtoBuf.ProtoWriter.WriteString(item, writer);
                 }
             }
         }
@@ -691,11 +691,11 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 {
                     string item = list[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString((string) item, writer);
+                    ProtoBuf.ProtoWriter.WriteString(item, writer);
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::S.UsersNameDataResponse Read(global::S.UsersNameDataResponse instance, ProtoBuf.ProtoReader reader)
     {
@@ -706,7 +706,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UsersNameDataResponse created = new global::S.UsersNameDataResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -722,7 +722,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UsersNameDataResponse created = new global::S.UsersNameDataResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 {
@@ -736,16 +736,16 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.UsersNameDataResponse created = new global::S.UsersNameDataResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                reader.AppendExtensionData(instance);
                 break;
         }
         if(instance == null)
         {
             global::S.UsersNameDataResponse created = new global::S.UsersNameDataResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -758,26 +758,26 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::S.Vector2 obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::S.Vector2)) ThrowUnexpectedSubtype(typeof(global::S.Vector2), obj.GetType());
+        if (obj.GetType() != typeof(global::S.Vector2)) ThrowUnexpectedSubtype(typeof(global::S.Vector2), obj.GetType());
         {
             float val = obj.x;
             // Zero coordinates are skipped. Because -0f equals 0, negative zero is also skipped
             // and reads back as positive zero, while NaN compares unequal to 0 and is written.
-            if(val != (float) 0)
+            if(val != 0f)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle((float) val, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(val, writer);
             }
         }
         {
             float val = obj.y;
-            if(val != (float) 0)
+            if(val != 0f)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle((float) val, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(val, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::S.Vector2 Read(global::S.Vector2 instance, ProtoBuf.ProtoReader reader)
     {
@@ -788,7 +788,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.Vector2 created = new global::S.Vector2();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 // A repeated x field overwrites the earlier value, so the last one on the wire
@@ -799,7 +799,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.Vector2 created = new global::S.Vector2();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 instance.y = reader.ReadSingle();
@@ -808,16 +808,16 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.Vector2 created = new global::S.Vector2();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                reader.AppendExtensionData(instance);
                 break;
         }
         if(instance == null)
         {
             global::S.Vector2 created = new global::S.Vector2();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;
@@ -828,32 +828,32 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::S.Vector3 obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::S.Vector3)) ThrowUnexpectedSubtype(typeof(global::S.Vector3), obj.GetType());
+        if (obj.GetType() != typeof(global::S.Vector3)) ThrowUnexpectedSubtype(typeof(global::S.Vector3), obj.GetType());
         {
             float val = obj.x;
-            if(val != (float) 0)
+            if(val != 0f)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle((float) val, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(val, writer);
             }
         }
         {
             float val = obj.y;
-            if(val != (float) 0)
+            if(val != 0f)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle((float) val, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(val, writer);
             }
         }
         {
             float val = obj.z;
-            if(val != (float) 0)
+            if(val != 0f)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle((float) val, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(val, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::S.Vector3 Read(global::S.Vector3 instance, ProtoBuf.ProtoReader reader)
     {
@@ -864,7 +864,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.Vector3 created = new global::S.Vector3();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 instance.x = reader.ReadSingle();
@@ -873,7 +873,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.Vector3 created = new global::S.Vector3();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 instance.y = reader.ReadSingle();
@@ -882,7 +882,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.Vector3 created = new global::S.Vector3();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
                 instance.z = reader.ReadSingle();
@@ -891,16 +891,16 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 if(instance == null)
                 {
                     global::S.Vector3 created = new global::S.Vector3();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                reader.AppendExtensionData(instance);
                 break;
         }
         if(instance == null)
         {
             global::S.Vector3 created = new global::S.Vector3();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             instance = created;
         }
         return instance;

@@ -413,7 +413,6 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         // adjacent elements of the same list in one pass.
                         int fieldNumber = reader.FieldNumber;
                         do {
-                            System.Collections.Generic.List<S.TuningElementData> target = list;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // A null instance is passed, so every element is a freshly created
                             // object and never shares state with an earlier one.
@@ -421,7 +420,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                             // Must pair with StartSubItem above. It checks the sub-message ended
                             // exactly at its length prefix and fails otherwise.
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(item);
+                            list.Add(item);
                         } while(reader.TryReadFieldHeader(fieldNumber));
                     }
                     continue;
@@ -438,11 +437,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         int fieldNumber = reader.FieldNumber;
                         do {
-                            System.Collections.Generic.List<S.TuningElementData> target = list;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             S.TuningElementData item = Read((S.TuningElementData)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(item);
+                            list.Add(item);
                         } while(reader.TryReadFieldHeader(fieldNumber));
                     }
                     continue;
@@ -459,11 +457,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         int fieldNumber = reader.FieldNumber;
                         do {
-                            System.Collections.Generic.List<S.DecalElementData> target = list;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             S.DecalElementData item = Read((S.DecalElementData)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(item);
+                            list.Add(item);
                         } while(reader.TryReadFieldHeader(fieldNumber));
                     }
                     continue;
@@ -521,11 +518,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         int fieldNumber = reader.FieldNumber;
                         do {
-                            System.Collections.Generic.List<S.TuningElementData> target = list;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             S.TuningElementData item = Read((S.TuningElementData)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(item);
+                            list.Add(item);
                         } while(reader.TryReadFieldHeader(fieldNumber));
                     }
                     continue;
@@ -542,11 +538,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         int fieldNumber = reader.FieldNumber;
                         do {
-                            System.Collections.Generic.List<S.DecalElementData> target = list;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             S.DecalElementData item = Read((S.DecalElementData)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(item);
+                            list.Add(item);
                         } while(reader.TryReadFieldHeader(fieldNumber));
                     }
                     continue;
@@ -563,11 +558,10 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         int fieldNumber = reader.FieldNumber;
                         do {
-                            System.Collections.Generic.List<S.DecalElementData> target = list;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             S.DecalElementData item = Read((S.DecalElementData)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(item);
+                            list.Add(item);
                         } while(reader.TryReadFieldHeader(fieldNumber));
                     }
                     continue;

@@ -201,9 +201,8 @@ public sealed partial class UserProfileSerializer : TypeModel {
 						SubItemToken offsetToken = ProtoReader.StartSubItem(reader);
 						global::S.Vector2 readOffset = UserProfileSerializer.Read(oldOffset, reader);
 						ProtoReader.EndSubItem(offsetToken, reader);
-						global::S.Vector2 newOffsetValue = readOffset;
 						// A null result keeps the existing offset rather than clearing it.
-						if(newOffsetValue != null) newObj.offset = newOffsetValue;
+						if(readOffset != null) newObj.offset = readOffset;
 					}
 					break;
 				case 4: 
@@ -213,8 +212,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 						SubItemToken sizeToken = ProtoReader.StartSubItem(reader);
 						global::S.Vector2 readSize = UserProfileSerializer.Read(oldSize, reader);
 						ProtoReader.EndSubItem(sizeToken, reader);
-						global::S.Vector2 newSizeValue = readSize;
-						if(newSizeValue != null) newObj.size = newSizeValue;
+						if(readSize != null) newObj.size = readSize;
 					}
 					break;
 				default:
@@ -280,8 +278,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 						SubItemToken tuningDataToken = ProtoReader.StartSubItem(reader);
 						global::S.TuningElementData readTuningData = UserProfileSerializer.Read(oldTuningData, reader);
 						ProtoReader.EndSubItem(tuningDataToken, reader);
-						global::S.TuningElementData newTuningDataValue = readTuningData;
-						if(newTuningDataValue != null) newObj.tuningData = newTuningDataValue;
+						if(readTuningData != null) newObj.tuningData = readTuningData;
 					}
 					break;
 				case 2: 
@@ -291,8 +288,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 						SubItemToken decalDataToken = ProtoReader.StartSubItem(reader);
 						global::S.DecalData readDecalData = UserProfileSerializer.Read(oldDecalData, reader);
 						ProtoReader.EndSubItem(decalDataToken, reader);
-						global::S.DecalData newDecalDataValue = readDecalData;
-						if(newDecalDataValue != null) newObj.decalData = newDecalDataValue;
+						if(readDecalData != null) newObj.decalData = readDecalData;
 					}
 					break;
 				default:

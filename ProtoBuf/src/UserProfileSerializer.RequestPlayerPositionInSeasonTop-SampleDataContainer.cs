@@ -357,8 +357,7 @@ public sealed partial class UserProfileSerializer : TypeModel {
 		}
 		// Reached only if ThrowEnumException returns. It is needed because every path of a
 		// non-void method must return a value.
-		global::S.ResponseCode result = default(global::S.ResponseCode);
-		return result;
+		return default(global::S.ResponseCode);
 	}
 
 	/// <summary>
@@ -781,9 +780,8 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					global::S.Vector3 readPosition = Read(oldPosition, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					global::S.Vector3 vector2 = readPosition;
-					if (vector2 != null) {
-						obj.position = vector2;
+					if (readPosition != null) {
+						obj.position = readPosition;
 					}
 					continue;
 				}
@@ -797,9 +795,8 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					global::S.Quaternion readRotation = Read(oldRotation, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					global::S.Quaternion quaternion2 = readRotation;
-					if (quaternion2 != null) {
-						obj.rotation = quaternion2;
+					if (readRotation != null) {
+						obj.rotation = readRotation;
 					}
 					continue;
 				}

@@ -57,10 +57,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::S.UserProfile readUserProfile = UserProfileSerializer.Read(oldUserProfile, reader);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                global::S.UserProfile userProfile3 = readUserProfile;
                 // A null result keeps the previous profile instead of clearing it.
-                if (userProfile3 != null)
-                    obj.userProfile = userProfile3;
+                if (readUserProfile != null)
+                    obj.userProfile = readUserProfile;
             }
         }
         // An empty message still yields a default instance, never null.
@@ -394,10 +393,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken samplesToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::S.SampleDataContainer readSamples = UserProfileSerializer.Read(oldSamples, reader);
                     ProtoBuf.ProtoReader.EndSubItem(samplesToken, reader);
-                    global::S.SampleDataContainer samples3 = readSamples;
-                    if (samples3 != null)
+                    if (readSamples != null)
                     {
-                        obj.samples = samples3;
+                        obj.samples = readSamples;
                         continue;
                     }
                     continue;
@@ -445,10 +443,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken carToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::S.Car readCar = UserProfileSerializer.Read(oldCar, reader);
                     ProtoBuf.ProtoReader.EndSubItem(carToken, reader);
-                    global::S.Car car3 = readCar;
-                    if (car3 != null)
+                    if (readCar != null)
                     {
-                        obj.car = car3;
+                        obj.car = readCar;
                         continue;
                     }
                     continue;

@@ -23,14 +23,13 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
         category = obj.category;
         if (category != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            S.TuningCat v = category;
-            int categoryValue = (int)v;
+            int categoryValue = (int)category;
             // Values outside 0 to 221, such as a cast unlisted int, throw rather than being
             // written.
             if (categoryValue >= 0 && categoryValue <= 221) {
                 ProtoWriter.WriteInt32(categoryValue, writer);
             } else {
-                ProtoWriter.ThrowEnumException(writer, v);
+                ProtoWriter.ThrowEnumException(writer, category);
             }
         }
         deliverTimeStamp = obj.deliverTimeStamp;

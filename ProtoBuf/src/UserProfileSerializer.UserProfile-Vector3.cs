@@ -111,10 +111,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            System.Collections.Generic.List<global::S.Car> val = obj.cars;
-            if(val != null)
+            System.Collections.Generic.List<global::S.Car> list = obj.cars;
+            if(list != null)
             {
-                System.Collections.Generic.List<global::S.Car> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
                     global::S.Car car = list[i];
@@ -135,10 +134,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            System.Collections.Generic.List<global::S.RaceTime> val = obj.raceTimes;
-            if(val != null)
+            System.Collections.Generic.List<global::S.RaceTime> list = obj.raceTimes;
+            if(list != null)
             {
-                System.Collections.Generic.List<global::S.RaceTime> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
                     global::S.RaceTime raceTime = list[i];
@@ -216,10 +214,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            System.Collections.Generic.List<global::S.NewsEvent> val = obj.newsEvents;
-            if(val != null)
+            System.Collections.Generic.List<global::S.NewsEvent> list = obj.newsEvents;
+            if(list != null)
             {
-                System.Collections.Generic.List<global::S.NewsEvent> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
                     global::S.NewsEvent newsEvent = list[i];
@@ -241,10 +238,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            System.Collections.Generic.List<global::S.CampaignRaceState> val = obj.campaign;
-            if(val != null)
+            System.Collections.Generic.List<global::S.CampaignRaceState> list = obj.campaign;
+            if(list != null)
             {
-                System.Collections.Generic.List<global::S.CampaignRaceState> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
                     global::S.CampaignRaceState campaignRaceState = list[i];
@@ -608,10 +604,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::S.UsersNameDataRequest)) ThrowUnexpectedSubtype(typeof(global::S.UsersNameDataRequest), obj.GetType());
         {
-            System.Collections.Generic.List<string> val = obj.uids;
-            if(val != null)
+            System.Collections.Generic.List<string> list = obj.uids;
+            if(list != null)
             {
-                System.Collections.Generic.List<string> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
                     string item = list[i];
@@ -670,10 +665,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::S.UsersNameDataResponse)) ThrowUnexpectedSubtype(typeof(global::S.UsersNameDataResponse), obj.GetType());
         {
-            System.Collections.Generic.List<string> val = obj.usersName;
-            if(val != null)
+            System.Collections.Generic.List<string> list = obj.usersName;
+            if(list != null)
             {
-                System.Collections.Generic.List<string> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
                     string item = list[i];
@@ -683,10 +677,9 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            System.Collections.Generic.List<string> val = obj.uids;
-            if(val != null)
+            System.Collections.Generic.List<string> list = obj.uids;
+            if(list != null)
             {
-                System.Collections.Generic.List<string> list = val;
                 for (int i = 0; i < list.Count; ++i)
                 {
                     string item = list[i];

@@ -1,6 +1,3 @@
-using System;
-using S;
-
 public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Reads one NewsEvent. Field 1 is the event kind, 2 the read flag, 3 the season-win payload

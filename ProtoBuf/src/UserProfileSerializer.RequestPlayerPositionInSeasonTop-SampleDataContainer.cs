@@ -1,5 +1,3 @@
-using System;
-using S;
 using ProtoBuf.Meta;
 using ProtoBuf;
 

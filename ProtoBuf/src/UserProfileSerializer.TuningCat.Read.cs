@@ -1,4 +1,3 @@
-using S;
 #pragma warning disable CS0618 // For obsolete fields
 using ProtoBuf.Meta;
     public sealed partial class UserProfileSerializer : TypeModel {

@@ -1,7 +1,4 @@
-using S;
 using ProtoBuf;
-using ProtoBuf.Serializers;
-using ProtoBuf.Meta;
 
 public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel
 {

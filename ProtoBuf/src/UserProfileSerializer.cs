@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using ProtoBuf.Meta;
     public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>

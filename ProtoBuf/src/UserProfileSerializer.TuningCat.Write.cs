@@ -3,7 +3,6 @@ using ProtoBuf.Meta;
 
 public sealed partial class UserProfileSerializer : TypeModel
 {
-    #region Write routines
     /// <summary>
     /// Writes one S.TuningCat as field 1 of the message currently being written. Only the
     /// contiguous range 0 to 221 is accepted, with every number in it listed and no gaps. dest is
@@ -256,5 +255,4 @@ public sealed partial class UserProfileSerializer : TypeModel
         default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
-    #endregion
 }

@@ -21,7 +21,7 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) switch (field) {
             case 1:
                 obj.level = reader.ReadInt32();
-                break;;
+                break;
             case 2:
                 int value = reader.ReadInt32();
                 // Only 0 to 221 are accepted, and any value outside that range, negative ones
@@ -260,24 +260,24 @@ public sealed partial class UserProfileSerializer : ProtoBuf.Meta.TypeModel {
                 // the category it already had, or the default of a newly created entry. If field 2
                 // appears more than once, the last value wins.
                 obj.category = tuningCat;
-                break;;
+                break;
             case 3:
                 // The value is read as a full 64-bit integer, so stamps outside the 32-bit range
                 // load without truncation. A missing field leaves the entry's current value in
                 // place.
                 obj.deliverTimeStamp = reader.ReadInt64();
-                break;;
+                break;
             case 4:
                 // Read the same way as the grant stamp. It is optional, so an entry whose stream
                 // has no field 4 keeps its previous or default value.
                 obj.expendTimeStamp = reader.ReadInt64();
-                break;;
+                break;
             default:
                 // Fields with numbers this reader does not know are stored on the entry instead of
                 // being skipped. Writing the entry back out can then keep them, even when a newer
                 // save carries fields this code has no case for.
                 reader.AppendExtensionData(obj);
-                break;;
+                break;
         }
         // This is the same object that was passed in, or the one created above.
         return obj;

@@ -324,14 +324,14 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
     {
         if (value.GetType() != typeof(global::S.RaceTime)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.RaceTime), value.GetType());
 
-        string str;
-        str = value.trackName;
+        string trackName;
+        trackName = value.trackName;
         // Both null and an empty name are left out. A reader therefore keeps the fresh instance's
         // trackName in either case.
-        if (str != null && str.Length != 0)
+        if (trackName != null && trackName.Length != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(str, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(trackName, dest);
         }
         var number = value.totalTime;
         if (number != 0)
@@ -399,12 +399,12 @@ public sealed partial class UserProfileSerializer : global::ProtoBuf.Meta.TypeMo
     {
         if (value.GetType() != typeof(global::S.ReplayRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::S.ReplayRequest), value.GetType());
 
-        string str;
-        str = value.trackName;
-        if (str != null && str.Length != 0)
+        string trackName;
+        trackName = value.trackName;
+        if (trackName != null && trackName.Length != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(str, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(trackName, dest);
         }
         // laps, timeMin and timeMax are each left out when zero, so a zero bound is never sent.
         // The reader then keeps the fresh instance's value.

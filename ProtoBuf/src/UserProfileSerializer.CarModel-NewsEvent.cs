@@ -159,7 +159,6 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// </summary>
 	private static global::S.DecalData Read(global::S.DecalData obj, ProtoReader reader)
 	{
-		global::S.DecalData newObj = obj;
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
@@ -169,20 +168,20 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					// NoteObject registers the new instance with the reader before it is filled,
 					// for the reader's reference tracking. Keep it ahead of the assignment in
 					// every branch.
-					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); obj = created; }
 					global::System.Int32 newIdValue = reader.ReadInt32();
-					newObj.id = newIdValue;
+					obj.id = newIdValue;
 					break;
 				case 2: 
-					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); obj = created; }
 					int num = reader.ReadInt32();
 					switch (num) {
-					case 0: newObj.placement = global::S.DecalType.DECAL_UP_LEFT; break;
-					case 1: newObj.placement = global::S.DecalType.DECAL_UP; break;
-					case 2: newObj.placement = global::S.DecalType.DECAL_UP_RIGHT; break;
-					case 3: newObj.placement = global::S.DecalType.DECAL_DOWN_LEFT; break;
-					case 4: newObj.placement = global::S.DecalType.DECAL_DOWN; break;
-					case 5: newObj.placement = global::S.DecalType.DECAL_DOWN_RIGHT; break;
+					case 0: obj.placement = global::S.DecalType.DECAL_UP_LEFT; break;
+					case 1: obj.placement = global::S.DecalType.DECAL_UP; break;
+					case 2: obj.placement = global::S.DecalType.DECAL_UP_RIGHT; break;
+					case 3: obj.placement = global::S.DecalType.DECAL_DOWN_LEFT; break;
+					case 4: obj.placement = global::S.DecalType.DECAL_DOWN; break;
+					case 5: obj.placement = global::S.DecalType.DECAL_DOWN_RIGHT; break;
 					default:
 						// An unknown placement number fails the whole read rather than being kept
 						// as unknown data.
@@ -191,41 +190,41 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					}
 					break;
 				case 3: 
-					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); obj = created; }
 					{
 						// The existing offset is passed in so a repeated field 3 merges into the
 						// same Vector2 instead of replacing it, which matches protobuf's rule for
 						// repeated embedded messages.
-						var oldOffset = newObj.offset;
+						var oldOffset = obj.offset;
 						SubItemToken offsetToken = ProtoReader.StartSubItem(reader);
 						global::S.Vector2 readOffset = UserProfileSerializer.Read(oldOffset, reader);
 						ProtoReader.EndSubItem(offsetToken, reader);
 						// A null result keeps the existing offset rather than clearing it.
-						if(readOffset != null) newObj.offset = readOffset;
+						if(readOffset != null) obj.offset = readOffset;
 					}
 					break;
 				case 4: 
-					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); obj = created; }
 					{
-						var oldSize = newObj.size;
+						var oldSize = obj.size;
 						SubItemToken sizeToken = ProtoReader.StartSubItem(reader);
 						global::S.Vector2 readSize = UserProfileSerializer.Read(oldSize, reader);
 						ProtoReader.EndSubItem(sizeToken, reader);
-						if(readSize != null) newObj.size = readSize;
+						if(readSize != null) obj.size = readSize;
 					}
 					break;
 				default:
-					if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); obj = created; }
 					// Any unrecognised field number is stored as extension data so Write can
 					// append it again.
-					reader.AppendExtensionData(newObj);
+					reader.AppendExtensionData(obj);
 					break;
 			}
 		}
 		// An empty message with no fields still yields a new instance, so callers never get null
 		// back.
-		if(newObj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); newObj = created; }
-		return newObj;
+		if(obj == null) { global::S.DecalData created = new global::S.DecalData(); ProtoReader.NoteObject(created, reader); obj = created; }
+		return obj;
 	}
 	
 	/// <summary>
@@ -264,40 +263,39 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// </summary>
 	private static global::S.DecalElementData Read(global::S.DecalElementData obj, ProtoReader reader)
 	{
-		global::S.DecalElementData newObj = obj;
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			switch (fieldNumber)
 			{
 				case 1: 
-					if(newObj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); obj = created; }
 					{
-						var oldTuningData = newObj.tuningData;
+						var oldTuningData = obj.tuningData;
 						SubItemToken tuningDataToken = ProtoReader.StartSubItem(reader);
 						global::S.TuningElementData readTuningData = UserProfileSerializer.Read(oldTuningData, reader);
 						ProtoReader.EndSubItem(tuningDataToken, reader);
-						if(readTuningData != null) newObj.tuningData = readTuningData;
+						if(readTuningData != null) obj.tuningData = readTuningData;
 					}
 					break;
 				case 2: 
-					if(newObj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); obj = created; }
 					{
-						var oldDecalData = newObj.decalData;
+						var oldDecalData = obj.decalData;
 						SubItemToken decalDataToken = ProtoReader.StartSubItem(reader);
 						global::S.DecalData readDecalData = UserProfileSerializer.Read(oldDecalData, reader);
 						ProtoReader.EndSubItem(decalDataToken, reader);
-						if(readDecalData != null) newObj.decalData = readDecalData;
+						if(readDecalData != null) obj.decalData = readDecalData;
 					}
 					break;
 				default:
-					if(newObj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); newObj = created; }
-					reader.AppendExtensionData(newObj);
+					if(obj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); obj = created; }
+					reader.AppendExtensionData(obj);
 					break;
 			}
 		}
-		if(newObj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); newObj = created; }
-		return newObj;
+		if(obj == null) { global::S.DecalElementData created = new global::S.DecalElementData(); ProtoReader.NoteObject(created, reader); obj = created; }
+		return obj;
 	}
 	
 	/// <summary>
@@ -354,20 +352,19 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	/// </summary>
 	private static global::S.EmptyResponse Read(global::S.EmptyResponse obj, ProtoReader reader)
 	{
-		global::S.EmptyResponse newObj = obj;
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			switch (fieldNumber)
 			{
 				default:
-					if(newObj == null) { global::S.EmptyResponse created = new global::S.EmptyResponse(); ProtoReader.NoteObject(created, reader); newObj = created; }
-					reader.AppendExtensionData(newObj);
+					if(obj == null) { global::S.EmptyResponse created = new global::S.EmptyResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
+					reader.AppendExtensionData(obj);
 					break;
 			}
 		}
-		if(newObj == null) { global::S.EmptyResponse created = new global::S.EmptyResponse(); ProtoReader.NoteObject(created, reader); newObj = created; }
-		return newObj;
+		if(obj == null) { global::S.EmptyResponse created = new global::S.EmptyResponse(); ProtoReader.NoteObject(created, reader); obj = created; }
+		return obj;
 	}
 	
 	private static void Write(global::S.GetExpInSeason obj, ProtoWriter writer)
@@ -387,25 +384,24 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	}
 	private static global::S.GetExpInSeason Read(global::S.GetExpInSeason obj, ProtoReader reader)
 	{
-		global::S.GetExpInSeason newObj = obj;
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			switch (fieldNumber)
 			{
 				case 1: 
-					if(newObj == null) { global::S.GetExpInSeason created = new global::S.GetExpInSeason(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.GetExpInSeason created = new global::S.GetExpInSeason(); ProtoReader.NoteObject(created, reader); obj = created; }
 					global::System.Int32 newSeasonValue = reader.ReadInt32();
-					newObj.season = newSeasonValue;
+					obj.season = newSeasonValue;
 					break;
 				default:
-					if(newObj == null) { global::S.GetExpInSeason created = new global::S.GetExpInSeason(); ProtoReader.NoteObject(created, reader); newObj = created; }
-					reader.AppendExtensionData(newObj);
+					if(obj == null) { global::S.GetExpInSeason created = new global::S.GetExpInSeason(); ProtoReader.NoteObject(created, reader); obj = created; }
+					reader.AppendExtensionData(obj);
 					break;
 			}
 		}
-		if(newObj == null) { global::S.GetExpInSeason created = new global::S.GetExpInSeason(); ProtoReader.NoteObject(created, reader); newObj = created; }
-		return newObj;
+		if(obj == null) { global::S.GetExpInSeason created = new global::S.GetExpInSeason(); ProtoReader.NoteObject(created, reader); obj = created; }
+		return obj;
 	}
 	
 	private static void Write(global::S.Header obj, ProtoWriter writer)
@@ -455,29 +451,28 @@ public sealed partial class UserProfileSerializer : TypeModel {
 	}
 	private static global::S.Header Read(global::S.Header obj, ProtoReader reader)
 	{
-		global::S.Header newObj = obj;
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			switch (fieldNumber)
 			{
 				case 1: 
-					if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); obj = created; }
 					global::System.String newUserIdValue = reader.ReadString();
 					// A null read leaves the previous userId in place on a merge.
-					if(newUserIdValue != null) newObj.userId = newUserIdValue;
+					if(newUserIdValue != null) obj.userId = newUserIdValue;
 					break;
 				case 2: 
-					if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); obj = created; }
 					int num = reader.ReadInt32();
 					switch (num) {
-					case 0: newObj.networkType = global::S.Header.NetworkType.HTTP; break;
-					case 1: newObj.networkType = global::S.Header.NetworkType.LIVE; break;
-					case 2: newObj.networkType = global::S.Header.NetworkType.PERF; break;
-					case 3: newObj.networkType = global::S.Header.NetworkType.STAGE; break;
-					case 4: newObj.networkType = global::S.Header.NetworkType.PS4_TEST_SERVER; break;
-					case 5: newObj.networkType = global::S.Header.NetworkType.ARPT; break;
-					case 6: newObj.networkType = global::S.Header.NetworkType.PREP; break;
+					case 0: obj.networkType = global::S.Header.NetworkType.HTTP; break;
+					case 1: obj.networkType = global::S.Header.NetworkType.LIVE; break;
+					case 2: obj.networkType = global::S.Header.NetworkType.PERF; break;
+					case 3: obj.networkType = global::S.Header.NetworkType.STAGE; break;
+					case 4: obj.networkType = global::S.Header.NetworkType.PS4_TEST_SERVER; break;
+					case 5: obj.networkType = global::S.Header.NetworkType.ARPT; break;
+					case 6: obj.networkType = global::S.Header.NetworkType.PREP; break;
 					default:
 						// Any server type outside 0 to 6 rejects the whole Header.
 						reader.ThrowEnumException(typeof(global::S.Header.NetworkType), num);
@@ -485,18 +480,18 @@ public sealed partial class UserProfileSerializer : TypeModel {
 					}
 					break;
 				case 3: 
-					if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
+					if(obj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); obj = created; }
 					global::System.Int32 newSessionIdValue = reader.ReadInt32();
-					newObj.sessionId = newSessionIdValue;
+					obj.sessionId = newSessionIdValue;
 					break;
 				default:
-					if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
-					reader.AppendExtensionData(newObj);
+					if(obj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); obj = created; }
+					reader.AppendExtensionData(obj);
 					break;
 			}
 		}
-		if(newObj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); newObj = created; }
-		return newObj;
+		if(obj == null) { global::S.Header created = new global::S.Header(); ProtoReader.NoteObject(created, reader); obj = created; }
+		return obj;
 	}
 	
 	/// <summary>
